@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+using Devart.Data.PostgreSql;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Administracion_de_Ruteros.Tests
+{
+    /// <summary>
+    /// Lo que las pruebas comparten: la conexión como la abre Program, los campos privados de los
+    /// formularios y la respuesta a los diálogos modales que abre una acción.
+    /// </summary>
+    static class Ayudantes
+    {
+        static PgSqlConnection conexion;
+
+        public static PgSqlConnection Conexion
+        {
+            get { return conexion ?? (conexion = Program.Conectar()); }
+        }
+
+        public static object Escalar(string pSql)
+        {
+            return new PgSqlCommand(pSql, Conexion).ExecuteScalar();
+        }
+
+        public static T Campo<T>(object pObjeto, string pNombre)
+        {
+            return (T)pObjeto.GetType().GetField(pNombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                             .GetValue(pObjeto);
+        }
+
+        public static object Llamar(object pObjeto, string pMetodo, params object[] pArgs)
+        {
+            return pObjeto.GetType().GetMethod(pMetodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                          .Invoke(pObjeto, pArgs);
+        }
+
+        /// <summary>
+        /// Corre pAccion y contesta, en orden, cada diálogo modal que se abra mientras tanto; uno sin
+        /// respuesta se cierra. Devuelve el título y el mensaje de cada diálogo.
+        /// </summary>
+        public static List<string> Responder(Action pAccion, params Action<Form>[] pRespuestas)
+        {
+            List<Form> Vistos = new List<Form>();
+            List<string> Textos = new List<string>();
+            Queue<Action<Form>> Cola = new Queue<Action<Form>>(pRespuestas);
+            Timer Reloj = new Timer { Interval = 50 };
+            Reloj.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Modal || Vistos.Contains(f) || !f.Visible) continue;
+                    Vistos.Add(f);
+                    Control Mensaje = f.Controls.Find("lblMensaje", true).FirstOrDefault();
+                    Textos.Add(f.Text + (Mensaje != null ? ": " + Mensaje.Text : ""));
+                    if (Cola.Count > 0) Cola.Dequeue()(f); else f.Close();
+                }
+            };
+            Reloj.Start();
+            try { pAccion(); }
+            finally { Reloj.Stop(); Reloj.Dispose(); }
+            return Textos;
+        }
+
+        public static readonly Action<Form> Aceptar = f => f.DialogResult = DialogResult.OK;
+        public static readonly Action<Form> Si      = f => f.DialogResult = DialogResult.Yes;
+
+        /// <summary>Llena los controles nombrados del diálogo y lo acepta.</summary>
+        public static Action<Form> Llenar(params (string Control, object Valor)[] pValores)
+        {
+            return f =>
+            {
+                foreach (var v in pValores)
+                {
+                    Control c = f.Controls.Find(v.Control, true)[0];
+                    if (c is ComboBox cb) cb.SelectedIndex = (int)v.Valor; else c.Text = (string)v.Valor;
+                }
+                f.DialogResult = DialogResult.OK;
+            };
+        }
+    }
+}
