@@ -1,0 +1,54 @@
+// Stands in for the GrapeCity ActiveReports Windows viewer: it shows the pages of a report's
+// Document one under the other, in a scrolling panel.
+using System.Drawing;
+using System.Windows.Forms;
+using GrapeCity.ActiveReports.Document;
+using GrapeCity.ActiveReports.Document.Section;
+
+namespace GrapeCity.ActiveReports.Viewer.Win
+{
+    public class Viewer : UserControl
+    {
+        SectionDocument documento;
+
+        public int CurrentPage { get; set; }
+        public int PreviewPages { get; set; }
+        public Color PagesBackColor { get; set; } = Color.White;
+        public BarraLateral Sidebar { get; } = new BarraLateral();
+
+        public SectionDocument Document
+        {
+            get { return documento; }
+            set
+            {
+                documento = value;
+                Controls.Clear();
+                int y = 10;
+                foreach (Page p in documento.Pages)
+                {
+                    var hoja = new PictureBox { Image = p.Imagen(), BackColor = PagesBackColor, BorderStyle = BorderStyle.FixedSingle };
+                    hoja.Size = hoja.Image.Size;
+                    hoja.Location = new Point(10, y + AutoScrollPosition.Y);
+                    Controls.Add(hoja);
+                    y += hoja.Height + 10;
+                }
+            }
+        }
+
+        public class BarraLateral
+        {
+            public PanelLateral ParametersPanel { get; } = new PanelLateral();
+            public PanelLateral SearchPanel { get; } = new PanelLateral();
+            public PanelLateral ThumbnailsPanel { get; } = new PanelLateral();
+            public PanelLateral TocPanel { get; } = new PanelLateral();
+            public int Width { get; set; }
+        }
+
+        public class PanelLateral
+        {
+            public ContextMenu ContextMenu { get; set; }
+            public int Width { get; set; }
+            public string Text { get; set; }
+        }
+    }
+}
