@@ -142,26 +142,41 @@ namespace Devart.Data.PostgreSql
 
         public object ExecuteScalar() { using (var c = ANpgsql()) return c.ExecuteScalar(); }
         public int ExecuteNonQuery() { using (var c = ANpgsql()) return c.ExecuteNonQuery(); }
-        public PgSqlDataReader ExecuteReader() { var c = ANpgsql(); return new PgSqlDataReader(c, c.ExecuteReader()); }
+        public PgSqlDataReader ExecuteReader() => new PgSqlDataReader(ANpgsql());
     }
 
-    /// <summary>The getters convert what the column holds (an id in a bigint column still reads with GetInt32).</summary>
+    /// <summary>Like Devart's (FetchAll), it reads the whole result when the command runs, so other commands
+    /// can run on the connection while it is open. The getters convert what the column holds (an id in a
+    /// bigint column still reads with GetInt32).</summary>
     public class PgSqlDataReader
     {
-        readonly NpgsqlCommand comando;
-        readonly NpgsqlDataReader lector;
-        internal PgSqlDataReader(NpgsqlCommand c, NpgsqlDataReader r) { comando = c; lector = r; }
+        readonly List<object[]> filas = new List<object[]>();
+        readonly List<string> nombres = new List<string>();
+        int actual = -1;
 
-        public bool Read() => lector.Read();
-        public void Close() { lector.Close(); comando.Dispose(); }
+        internal PgSqlDataReader(NpgsqlCommand c)
+        {
+            using (c)
+            using (var r = c.ExecuteReader())
+            {
+                for (int i = 0; i < r.FieldCount; i++) nombres.Add(r.GetName(i));
+                while (r.Read()) { var v = new object[r.FieldCount]; r.GetValues(v); filas.Add(v); }
+            }
+        }
 
-        public int GetInt32(int i) => Convert.ToInt32(lector.GetValue(i));
-        public int GetInt32(string name) => GetInt32(lector.GetOrdinal(name));
-        public string GetString(int i) => Convert.ToString(lector.GetValue(i));
-        public string GetString(string name) => GetString(lector.GetOrdinal(name));
-        public DateTime GetDateTime(int i) => Convert.ToDateTime(lector.GetValue(i));
-        public bool GetBoolean(int i) => Convert.ToBoolean(lector.GetValue(i));
-        public decimal GetDecimal(int i) => Convert.ToDecimal(lector.GetValue(i));
+        public bool Read() => ++actual < filas.Count;
+        public void Close() { }
+
+        object Valor(int i) => filas[actual][i];
+        int Indice(string name) => nombres.FindIndex(n => string.Equals(n, name, StringComparison.OrdinalIgnoreCase));
+
+        public int GetInt32(int i) => Convert.ToInt32(Valor(i));
+        public int GetInt32(string name) => GetInt32(Indice(name));
+        public string GetString(int i) => Convert.ToString(Valor(i));
+        public string GetString(string name) => GetString(Indice(name));
+        public DateTime GetDateTime(int i) => Convert.ToDateTime(Valor(i));
+        public bool GetBoolean(int i) => Convert.ToBoolean(Valor(i));
+        public decimal GetDecimal(int i) => Convert.ToDecimal(Valor(i));
     }
 
     public class PgSqlDataAdapter
