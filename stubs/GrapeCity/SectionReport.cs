@@ -144,9 +144,11 @@ namespace GrapeCity.ActiveReports.Document
         {
             int i = 0;
             Printer.BeginPrint += (s, e) => i = 0;
+            // Mono's printing Graphics misplaces text, so each page goes to the printer as a picture.
             Printer.PrintPage += (s, e) =>
             {
-                Pages[i++].Dibujar(e.Graphics, 100F);
+                Page p = Pages[i++];
+                using (Bitmap b = p.Imagen(200F)) e.Graphics.DrawImage(b, 0F, 0F, p.Width * 100F, p.Height * 100F);
                 e.HasMorePages = i < Pages.Count;
             };
         }
@@ -174,19 +176,20 @@ namespace GrapeCity.ActiveReports.Document.Section
         public float Height { get; }
         internal Page(float ancho, float alto) { Width = ancho; Height = alto; }
 
-        /// <summary>Draws the page; escala is device units per inch.</summary>
+        /// <summary>Draws the page; escala is units per inch.</summary>
         internal void Dibujar(Graphics g, float escala)
         {
             foreach (ARControl c in Elementos) c.Dibujar(g, escala);
         }
 
-        /// <summary>The page as a white picture at 96 dots per inch.</summary>
-        public Bitmap Imagen()
+        /// <summary>The page as a white picture of ppp dots per inch (fonts are sized at 96, then scaled).</summary>
+        public Bitmap Imagen(float ppp = 96F)
         {
-            var bmp = new Bitmap((int)(Width * 96), (int)(Height * 96));
+            var bmp = new Bitmap((int)(Width * ppp), (int)(Height * ppp));
             using (Graphics g = Graphics.FromImage(bmp))
             {
                 g.Clear(Color.White);
+                g.ScaleTransform(ppp / 96F, ppp / 96F);
                 Dibujar(g, 96F);
             }
             return bmp;

@@ -1,0 +1,166 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+using Administracion_de_Ruteros.MapaTalleres;
+using Administracion_de_Ruteros.ReporteTareasRuteros;
+using GrapeCity.ActiveReports;
+using Xunit;
+using static Administracion_de_Ruteros.Tests.Ayudantes;
+
+namespace Administracion_de_Ruteros.Tests
+{
+    /// <summary>
+    /// Reportes, visor, panel de requisición, reporte de tareas, mapas y empleado (datos de
+    /// db/95_datos_reportes.sql: requisición 501, factura F-0001 y posiciones GPS de hoy).
+    /// </summary>
+    public class ReportesTests
+    {
+        static List<string> Textos(SectionReport pReporte) =>
+            pReporte.Document.Pages.SelectMany(p => Campo<IEnumerable<GrapeCity.ActiveReports.SectionReportModel.ARControl>>(p, "Elementos"))
+                    .OfType<GrapeCity.ActiveReports.SectionReportModel.ControlDeTexto>().Select(t => t.Text).ToList();
+
+        static int NuevaTarea(string pSet) => Convert.ToInt32(Escalar(
+            "INSERT INTO administracion_ruteros.tareas_rutero (tarea_id, sucursal, " + pSet.Split('|')[0] + ") VALUES (1, '01', " + pSet.Split('|')[1] + ") RETURNING id"));
+
+        [Fact]
+        public void MapaT_CorreEnUnaPaginaConTituloYFoto_ElVisorLaMuestra()
+        {
+            string Ruta = Path.Combine(Path.GetTempPath(), "mapa_prueba.png");
+            using (Bitmap b = new Bitmap(40, 30)) { using (Graphics g = Graphics.FromImage(b)) g.Clear(Color.Red); b.Save(Ruta); }
+            rptMapaT rpt = new rptMapaT(Conexion, Ruta);
+            frmReporteCarnet frm = new frmReporteCarnet(rpt);
+            frm.Show();
+            Assert.Single(rpt.Document.Pages);
+            Assert.Contains("GALNELIN", Textos(rpt));
+            PictureBox Hoja = (PictureBox)frm.viewer1.Controls.Cast<Control>().Single();
+            Assert.Equal(Color.Red.ToArgb(), ((Bitmap)Hoja.Image).GetPixel(4 * 96, 4 * 96).ToArgb());
+            Assert.Equal(Color.White.ToArgb(), ((Bitmap)Hoja.Image).GetPixel(4 * 96, 7 * 96).ToArgb());
+            frm.Close();
+        }
+
+        [Fact]
+        public void Requisicion_SeAbreEnElVisorConSusLineas()
+        {
+            var rpt = new Galnelin.Reportes.rptRequisicion(Conexion, "01", 501);
+            rpt.Document.Printer.PrinterName = System.Configuration.ConfigurationSettings.AppSettings["laser_printer1"];
+            frmReporteCarnet frm = new frmReporteCarnet(rpt);
+            frm.Show();
+            List<string> t = Textos(rpt);
+            foreach (string s in new[] { "REQUISICIÓN", "501", "01", "Bodega Central", "P-100", "Papel bond carta", "10.00", "Tóner negro", "2.00" })
+                Assert.Contains(s, t);
+            Assert.Single(frm.viewer1.Controls.Cast<Control>());
+            frm.Close();
+        }
+
+        [Fact]
+        public void Factura_TicketConLineasTotalYOriginal()
+        {
+            var rpt = new Galnelin.CuentasxCobrar.Reporte.rptFacturacionDinamico3plg2("01", Conexion, "F-0001", Galnelin.Core.Utilidades.Caja.Original_Copia_Documento_Caja.Original);
+            rpt.Run();
+            List<string> t = Textos(rpt);
+            foreach (string s in new[] { "ORIGINAL", "F-0001", "Ferretería El Clavo", "Martillo", "300.00", "Clavos 2\"", "102.50", "402.50" })
+                Assert.Contains(s, t);
+            Assert.True(t.IndexOf("Martillo") < t.IndexOf("TOTAL:"));
+        }
+
+        [Fact]
+        public void ImprimirPorDocumentPrinter_EscribeUnPdf()
+        {
+            string Carpeta = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
+            DateTime Inicio = DateTime.Now.AddSeconds(-1);
+            var rpt = new Galnelin.Reportes.rptRequisicion(Conexion, "01", 501);
+            rpt.Document.Printer.PrinterName = "PDF";
+            rpt.Run();
+            PrintExtension.Print(rpt.Document, false, false);
+            FileInfo Pdf = null;
+            for (int i = 0; i < 60 && Pdf == null; i++)
+            {
+                System.Threading.Thread.Sleep(500);
+                Pdf = Directory.Exists(Carpeta) ? new DirectoryInfo(Carpeta).GetFiles("*.pdf").FirstOrDefault(f => f.LastWriteTime >= Inicio && f.Length > 0) : null;
+            }
+            Assert.NotNull(Pdf);
+        }
+
+        [Fact]
+        public void PanelRequisicion_ListaLosArticulosYCerrarAvisa()
+        {
+            int id = NuevaTarea("requisicion_num, tipo_documento|501, 2");
+            ctl_requisicion ctl = new ctl_requisicion();
+            Form frm = new Form();
+            frm.Controls.Add(ctl);
+            frm.Show();
+            bool Cerrado = false;
+            ctl.cerrar_fly += (s, e) => Cerrado = true;
+            ctl.constructor_ctl_requision(Conexion, id, "01");
+            DataGridView dgv = Campo<DataGridView>(ctl, "dgvDetalle");
+            Assert.Equal(new[] { "Papel bond carta", "Tóner negro" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["descripcion"].Value.ToString()));
+            Assert.Equal("Requisición No. 501", Campo<Label>(ctl, "lblTitulo").Text);
+            Campo<Button>(ctl, "btnCerrar").PerformClick();
+            Assert.True(Cerrado);
+            frm.Close();
+        }
+
+        [Fact]
+        public void ReporteTareas_MuestraLasTareasDelDiaPorRutero()
+        {
+            NuevaTarea("rutero_id, estado, hora_check_out, hora_check_in|(SELECT rutero_id FROM administracion_ruteros.ruteros WHERE codigoempleado = '2002'), 2, now() - interval '1 hour', now()");
+            Frm_Reporte_Tareas frm = new Frm_Reporte_Tareas(Conexion, "01");
+            frm.Show();
+            DataGridViewRow Fila = Campo<DataGridView>(frm, "dgvTareas").Rows.Cast<DataGridViewRow>().First(r => r.Cells["rutero"].Value.ToString() == "Luis Fernández");
+            Assert.Equal("Entrega de factura", Fila.Cells["tarea"].Value);
+            Assert.Equal("Finalizada", Fila.Cells["estado"].Value);
+            Assert.NotEqual("", Fila.Cells["hora_check_in"].FormattedValue);
+            frm.Close();
+        }
+
+        [Fact]
+        public void Empleado_CargaNombreYApellido()
+        {
+            var pEmp = new Planillass.Clases.Empleado(Conexion);
+            pEmp.CargarDatosEmpleado("2001");
+            Assert.Equal("Carlos Mejía", pEmp.Primernombre + " " + pEmp.Primerapellido);
+        }
+
+        [Fact]
+        public void MapaRutero_PintaLaUltimaPosicionDeCadaRuteroYNoDejaPintarPuntos()
+        {
+            var frm = new Core.Mapas.frmMapaRutero(Conexion, "01");
+            frm.Habilitado_Para_PintarPunto = false;
+            frm.Show();
+            var Mapa = Campo<Core.Mapas.cMapa>(frm, "cMapa1");
+            Assert.Equal(new[] { "Carlos Mejía 15.512", "Luis Fernández 15.495" }, Mapa.Puntos.Select(p => p.Nombre + " " + p.Latitud).OrderBy(s => s));
+            Llamar(Mapa, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 100, 100, 0));
+            Assert.Equal(2, Mapa.Puntos.Count);
+            frm.Close();
+        }
+
+        [Fact]
+        public void MapaRutero_MisionDelRuteroConSusTicksYTareas()
+        {
+            int Rutero = Convert.ToInt32(Escalar("SELECT rutero_id FROM administracion_ruteros.ruteros WHERE codigoempleado = '2001'"));
+            NuevaTarea("rutero_id|" + Rutero);
+            var frm = new Core.Mapas.frmMapaRutero(Conexion, "01");
+            frm.CargarMisionRutero(Rutero);
+            var Mapa = Campo<Core.Mapas.cMapa>(frm, "cMapa1");
+            Assert.Equal(new[] { 15.504, 15.512 }, Mapa.Puntos.Select(p => p.Latitud));
+            Assert.Contains("Entrega de factura (Pendiente)", Campo<ListBox>(frm, "lstTareas").Items.Cast<string>());
+            Assert.Equal("Misión de hoy: Carlos Mejía", Campo<Label>(frm, "lblTitulo").Text);
+        }
+
+        [Fact]
+        public void DetectarCoordenadas_MuestraElTallerYPintaUnPuntoConClic()
+        {
+            var frm = new frmDetectarCoordenadasEnMapaTaller("Taller Norte", 15.5, -88.02, Conexion, "01");
+            frm.Show();
+            Assert.Equal("Taller Norte    Latitud: 15.500000    Longitud: -88.020000", Campo<Label>(frm, "lblTaller").Text);
+            var Mapa = Campo<Core.Mapas.cMapa>(frm, "cMapa1");
+            Llamar(Mapa, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, Mapa.Width / 2, Mapa.Height / 2, 0));
+            Assert.Equal(new[] { "Taller Norte", "15.500000, -88.020000" }, Mapa.Puntos.Select(p => p.Nombre));
+            frm.Close();
+        }
+    }
+}
