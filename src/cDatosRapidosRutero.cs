@@ -626,12 +626,12 @@ namespace Administracion_de_Ruteros
 
         private void lblHoraRegresaAlmorzar_DoubleClick(object sender, EventArgs e)
         {
-            CargarEdicioTareas(sender, e);
+            CargarEdicioTareas(this, e);
         }
 
         private void pictureBoxYaAlmorzo_DoubleClick(object sender, EventArgs e)
         {
-            CargarEdicioTareas(sender, e);
+            CargarEdicioTareas(this, e);
         }
 
         public Boolean YaFinalizoAlmuerzo { get {

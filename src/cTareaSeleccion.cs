@@ -1,12 +1,9 @@
 using Administracion_de_Ruteros.Clases;
 using Galnelin.Core.InputBoxD;
-using Galnelin.Core.UICommon;
 using Galnelin.Core.Users_Login;
 using Core.Clases;
 using Core.Clases.CajaDialogo;
-using Core.Database;
 using Devart.Data.PostgreSql;
-using GrapeCity.ActiveReports.Extensibility.Barcode;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -1,15 +1,11 @@
 using System;
 using Administracion_de_Ruteros.Clases;
-using Administracion_de_Ruteros.Objetos;
 using Core.Clases.CajaDialogo;
-using Core.Clases.Mensajes;
 using Devart.Data.PostgreSql;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Galnelin.Core;
 using System.Linq;
-using Core.Clases.Conversor;
-using DevExpress.XtraEditors;
 using System.Data;
 using System.Net.Mail;
 using Core.Clases;

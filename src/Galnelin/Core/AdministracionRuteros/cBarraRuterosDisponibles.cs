@@ -1,3 +1,4 @@
+using Administracion_de_Ruteros;
 using Administracion_de_Ruteros.Clases;
 using Core.Clases;
 using Core.Clases.CajaDialogo;
