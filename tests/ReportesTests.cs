@@ -118,6 +118,17 @@ namespace Administracion_de_Ruteros.Tests
         }
 
         [Fact]
+        public void PantallaRutero_MuestraLasTarjetasDelTablero()
+        {
+            frmPantallaParaRutero frm = new frmPantallaParaRutero(Conexion, Program.Usuario(), "01", DateTime.Today);
+            frm.Show();
+            var Tablero = Campo<Galnelin.Core.AdministracionRuteros.cBarraRuterosDisponibles>(frm, "cBarraRuterosDisponibles1");
+            var Tarjetas = Campo<Infragistics.Win.Misc.UltraTilePanel>(Tablero, "TileRuteros").Tiles.Select(t => (cDatosRapidosRutero)t.Control);
+            Assert.Equal(new[] { "Carlos Mejía", "Luis Fernández" }, Tarjetas.Select(c => Campo<Label>(c, "lblRuteroNombre").Text).OrderBy(n => n));
+            frm.Close();
+        }
+
+        [Fact]
         public void Empleado_CargaNombreYApellido()
         {
             var pEmp = new Planillass.Clases.Empleado(Conexion);
