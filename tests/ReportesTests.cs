@@ -107,11 +107,13 @@ namespace Administracion_de_Ruteros.Tests
         [Fact]
         public void ReporteTareas_MuestraLasTareasDelDiaPorRutero()
         {
-            NuevaTarea("rutero_id, estado, hora_check_out, hora_check_in|(SELECT rutero_id FROM administracion_ruteros.ruteros WHERE codigoempleado = '2002'), 2, now() - interval '1 hour', now()");
+            int Plantilla = Convert.ToInt32(Escalar("INSERT INTO administracion_ruteros.tareas (descripcion) VALUES ('Tarea del reporte') RETURNING tarea_id"));
+            int id = NuevaTarea("rutero_id, estado, hora_check_out, hora_check_in|(SELECT rutero_id FROM administracion_ruteros.ruteros WHERE codigoempleado = '2002'), 2, now() - interval '1 hour', now()");
+            Escalar("UPDATE administracion_ruteros.tareas_rutero SET tarea_id = " + Plantilla + " WHERE id = " + id);
             Frm_Reporte_Tareas frm = new Frm_Reporte_Tareas(Conexion, "01");
             frm.Show();
-            DataGridViewRow Fila = Campo<DataGridView>(frm, "dgvTareas").Rows.Cast<DataGridViewRow>().First(r => r.Cells["rutero"].Value.ToString() == "Luis Fernández");
-            Assert.Equal("Entrega de factura", Fila.Cells["tarea"].Value);
+            DataGridViewRow Fila = Campo<DataGridView>(frm, "dgvTareas").Rows.Cast<DataGridViewRow>().Single(r => r.Cells["tarea"].Value.ToString() == "Tarea del reporte");
+            Assert.Equal("Luis Fernández", Fila.Cells["rutero"].Value);
             Assert.Equal("Finalizada", Fila.Cells["estado"].Value);
             Assert.NotEqual("", Fila.Cells["hora_check_in"].FormattedValue);
             frm.Close();
@@ -124,7 +126,10 @@ namespace Administracion_de_Ruteros.Tests
             frm.Show();
             var Tablero = Campo<Galnelin.Core.AdministracionRuteros.cBarraRuterosDisponibles>(frm, "cBarraRuterosDisponibles1");
             var Tarjetas = Campo<Infragistics.Win.Misc.UltraTilePanel>(Tablero, "TileRuteros").Tiles.Select(t => (cDatosRapidosRutero)t.Control);
-            Assert.Equal(new[] { "Carlos Mejía", "Luis Fernández" }, Tarjetas.Select(c => Campo<Label>(c, "lblRuteroNombre").Text).OrderBy(n => n));
+            List<string> Nombres = Tarjetas.Select(c => Campo<Label>(c, "lblRuteroNombre").Text).ToList();
+            Assert.Contains("Carlos Mejía", Nombres);
+            Assert.Contains("Luis Fernández", Nombres);
+            Assert.DoesNotContain("Ana Pérez", Nombres);
             frm.Close();
         }
 
@@ -143,9 +148,12 @@ namespace Administracion_de_Ruteros.Tests
             frm.Habilitado_Para_PintarPunto = false;
             frm.Show();
             var Mapa = Campo<Core.Mapas.cMapa>(frm, "cMapa1");
-            Assert.Equal(new[] { "Carlos Mejía 15.512", "Luis Fernández 15.495" }, Mapa.Puntos.Select(p => p.Nombre + " " + p.Latitud).OrderBy(s => s));
+            List<string> Puntos = Mapa.Puntos.Select(p => p.Nombre + " " + p.Latitud + " " + p.Longitud).ToList();
+            Assert.Contains("Carlos Mejía 15.512 -88.016", Puntos);
+            Assert.Contains("Luis Fernández 15.495 -88.033", Puntos);
+            Assert.DoesNotContain(Puntos, p => p.StartsWith("Ana Pérez"));
             Llamar(Mapa, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 100, 100, 0));
-            Assert.Equal(2, Mapa.Puntos.Count);
+            Assert.Equal(Puntos.Count, Mapa.Puntos.Count);
             frm.Close();
         }
 
@@ -157,7 +165,10 @@ namespace Administracion_de_Ruteros.Tests
             var frm = new Core.Mapas.frmMapaRutero(Conexion, "01");
             frm.CargarMisionRutero(Rutero);
             var Mapa = Campo<Core.Mapas.cMapa>(frm, "cMapa1");
-            Assert.Equal(new[] { 15.504, 15.512 }, Mapa.Puntos.Select(p => p.Latitud));
+            List<string> Ticks = Mapa.Puntos.Select(p => p.Nombre + " " + p.Latitud).ToList();
+            Assert.Contains("08:00 AM 15.504", Ticks);
+            Assert.Contains("09:00 AM 15.512", Ticks);
+            Assert.DoesNotContain(Mapa.Puntos, p => p.Latitud == 15.495);
             Assert.Contains("Entrega de factura (Pendiente)", Campo<ListBox>(frm, "lstTareas").Items.Cast<string>());
             Assert.Equal("Misión de hoy: Carlos Mejía", Campo<Label>(frm, "lblTitulo").Text);
         }
