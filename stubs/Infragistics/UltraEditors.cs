@@ -34,13 +34,13 @@ namespace Infragistics.Win
 
 namespace Infragistics.Win.Misc
 {
-    public class UltraLabel : Label
+    public partial class UltraLabel : Label
     {
         Appearance apariencia;
         public Appearance Appearance { get { return apariencia; } set { apariencia = value; value?.Aplicar(this); } }
     }
 
-    public class UltraButton : Button
+    public partial class UltraButton : Button
     {
         Appearance apariencia;
         public Appearance Appearance { get { return apariencia; } set { apariencia = value; value?.Aplicar(this); } }
@@ -51,7 +51,7 @@ namespace Infragistics.Win.Misc
 namespace Infragistics.Win.UltraWinEditors
 {
     /// <summary>CharacterCasing also applies to text set by code.</summary>
-    public class UltraTextEditor : TextBox, ISupportInitialize
+    public partial class UltraTextEditor : TextBox, ISupportInitialize
     {
         public override string Text
         {
@@ -67,8 +67,10 @@ namespace Infragistics.Win.UltraWinEditors
     /// A number typed through a mask: MaskInput "##" takes up to two digits. Value is the number shown
     /// (null while empty); setting it shows it.
     /// </summary>
-    public class UltraNumericEditor : UltraTextEditor
+    public partial class UltraNumericEditor : TextBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         Appearance apariencia;
         public Appearance Appearance { get { return apariencia; } set { apariencia = value; value?.Aplicar(this); } }
         public string MaskInput { get; set; }

@@ -15,7 +15,7 @@ namespace Infragistics.Win
 
 namespace Infragistics.Win.Misc
 {
-    public class UltraTilePanel : Panel, ISupportInitialize
+    public partial class UltraTilePanel : Panel, ISupportInitialize
     {
         public UltraTilePanel()
         {
@@ -60,7 +60,7 @@ namespace Infragistics.Win.Misc
         protected override void ClearItems() { foreach (UltraTile t in this) panel.Controls.Remove(t); base.ClearItems(); }
     }
 
-    public class TileSettings
+    public partial class TileSettings
     {
         public UIElementBorderStyle BorderStyle { get; set; }
         public DefaultableBoolean ShowCloseButton { get; set; }
@@ -68,7 +68,7 @@ namespace Infragistics.Win.Misc
     }
 
     /// <summary>A tile: its caption on top and its Control filling the rest.</summary>
-    public class UltraTile : Panel
+    public partial class UltraTile : Panel
     {
         readonly Label titulo = new Label { Dock = DockStyle.Top, Height = 18, BackColor = SystemColors.ActiveCaption };
         Control contenido;
