@@ -1142,7 +1142,16 @@ namespace Administracion_de_Ruteros
 
         private void gr_cola_tareas_sin_asignar_ClickCellButton(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
         {
-            // The button in the unassigned queue takes the same path as a double-click on its row.
+            // The eliminar button deletes the task after the same confirmation as boton_eliminar. The
+            // Reasignar button takes the same path as a double-click on its row.
+            if (e.Cell.Column.Key == "eliminar")
+            {
+                if (Core.Clases.CajaDialogo.CajaDialogo.Question("¿Desea eliminar esta tarea?") == DialogResult.Yes)
+                {
+                    EliminarTarea(Convert.ToInt32(e.Cell.Row.Cells["id"].Value));
+                }
+                return;
+            }
             Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs pArgs = new Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs(e.Cell.Row, Infragistics.Win.UltraWinGrid.RowArea.DataRow);
             gr_cola_tareas_sin_asignar_DoubleClickRow(sender, pArgs);
         }
