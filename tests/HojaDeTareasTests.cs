@@ -16,12 +16,10 @@ namespace Administracion_de_Ruteros.Tests
     /// </summary>
     public class HojaDeTareasTests
     {
-        static int codigos = 4100 + DateTime.Now.Second * 10;
-
         /// <summary>Un rutero nuevo de la sucursal 01; vino = con marca de hoy; salio = con salida (lote) abierta.</summary>
         static (int Id, string Codigo) Rutero(bool vino = true, bool salio = false)
         {
-            string c = (codigos++).ToString();
+            string c = Convert.ToString(Escalar("select greatest(max(codigoempleado::bigint) + 1, 40000) from planilla.empleados where codigoempleado ~ '^[0-9]+$'"));
             Escalar($"insert into planilla.empleados values ('{c}', 'Rutero', 'R{c}', '', '01', 2)");
             int id = Convert.ToInt32(Escalar($"insert into administracion_ruteros.ruteros (nombre, sucursal, telefono, codigoempleado) values ('Rutero R{c}', '01', '555-{c}', '{c}') returning rutero_id"));
             if (vino) Escalar($"insert into planilla.marcas (codigoempleado, fecha_hora) values ('{c}', now())");
