@@ -130,6 +130,7 @@ namespace Devart.Data.PostgreSql
         internal readonly PgSqlConnection Conexion;
 
         public PgSqlCommand(string sql, PgSqlConnection connection) { this.sql = sql; Conexion = connection; }
+        public void Dispose() { }
 
         public PgSqlParameterCollection Parameters { get; } = new PgSqlParameterCollection();
 
@@ -183,6 +184,7 @@ namespace Devart.Data.PostgreSql
     {
         readonly PgSqlCommand comando;
         public PgSqlDataAdapter(PgSqlCommand command) { comando = command; }
+        public PgSqlCommand SelectCommand => comando;
 
         /// <summary>Fills the table by column name (any case), adding result columns it lacks. Opens and
         /// closes the connection itself when it is closed.</summary>

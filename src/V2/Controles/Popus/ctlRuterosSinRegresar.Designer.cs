@@ -42,7 +42,6 @@ namespace Administracion_de_Ruteros.V2.Controles.Popus
             // 
             // gridRuteroSinRegresar
             // 
-            this.gridRuteroSinRegresar.DataMember = "dtRuteroSinRegresar";
             this.gridRuteroSinRegresar.DataSource = this.dsFusiblesBindingSource;
             this.gridRuteroSinRegresar.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridRuteroSinRegresar.Location = new System.Drawing.Point(0, 0);

@@ -57,7 +57,6 @@ namespace Administracion_de_Ruteros.V2.Controles.Popus
             // 
             // gridTareasRealizadas
             // 
-            this.gridTareasRealizadas.DataMember = "dtTareasRealizadas";
             this.gridTareasRealizadas.DataSource = this.dsFusiblesBindingSource;
             this.gridTareasRealizadas.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridTareasRealizadas.Location = new System.Drawing.Point(0, 0);

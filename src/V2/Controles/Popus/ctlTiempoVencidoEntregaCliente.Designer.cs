@@ -51,7 +51,6 @@ namespace Administracion_de_Ruteros.V2.Controles.Popus
             // 
             // gridTiempoVencidoEntregaCliente
             // 
-            this.gridTiempoVencidoEntregaCliente.DataMember = "dtTiempoVencidoEntregaCliente";
             this.gridTiempoVencidoEntregaCliente.DataSource = this.dsFusiblesBindingSource;
             this.gridTiempoVencidoEntregaCliente.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridTiempoVencidoEntregaCliente.Location = new System.Drawing.Point(0, 0);

@@ -69,7 +69,6 @@ namespace Administracion_de_Ruteros.V2.Reporte.Control
             // 
             // grdTareasClientes
             // 
-            this.grdTareasClientes.DataMember = "dtClientes";
             this.grdTareasClientes.DataSource = this.dsReporteTareasClientesxsdBindingSource;
             this.grdTareasClientes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdTareasClientes.Location = new System.Drawing.Point(0, 56);
