@@ -67,10 +67,11 @@ namespace Infragistics.Win.Misc
         public DefaultableBoolean ShowStateChangeButton { get; set; }
     }
 
-    /// <summary>A tile: its caption on top and its Control filling the rest.</summary>
+    /// <summary>A tile: its caption painted on top (not a child control, so Controls holds only the tile's
+    /// Control) and its Control filling the rest.</summary>
     public partial class UltraTile : Panel
     {
-        readonly Label titulo = new Label { Dock = DockStyle.Top, Height = 18, BackColor = SystemColors.ActiveCaption };
+        string titulo;
         Control contenido;
         internal int AltoMinimo = 70;
 
@@ -79,12 +80,18 @@ namespace Infragistics.Win.Misc
         public UltraTile(string caption)
         {
             BorderStyle = BorderStyle.FixedSingle;
-            Padding = new Padding(2);
-            Controls.Add(titulo);
+            Padding = new Padding(2, 20, 2, 2);
             Caption = caption;
         }
 
-        public string Caption { get { return titulo.Text; } set { titulo.Text = value; } }
+        public string Caption { get { return titulo; } set { titulo = value; Invalidate(); } }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            e.Graphics.FillRectangle(SystemBrushes.ActiveCaption, 0, 0, Width, 18);
+            TextRenderer.DrawText(e.Graphics, titulo, Font, new Rectangle(2, 0, Width - 4, 18), SystemColors.ActiveCaptionText, TextFormatFlags.VerticalCenter);
+        }
 
         public Control Control
         {
@@ -94,10 +101,9 @@ namespace Infragistics.Win.Misc
                 if (contenido != null) Controls.Remove(contenido);
                 contenido = value;
                 if (value == null) return;
-                AltoMinimo = value.Height + titulo.Height + Padding.Vertical + 2;
+                AltoMinimo = value.Height + Padding.Vertical + 2;
                 value.Dock = DockStyle.Fill;
                 Controls.Add(value);
-                value.BringToFront();
             }
         }
     }

@@ -15,6 +15,7 @@ using Infragistics.Win.UltraWinEditors;
 using Administracion_de_Ruteros.V2.CL;
 using Devart.Data.PostgreSql;
 using Core.Mapas;
+using frmMapaRuterosTrackingDev = Core.Mapas.frmMapaRutero;
 
 namespace Administracion_de_Ruteros.V2.Controles
 {
@@ -118,7 +119,7 @@ namespace Administracion_de_Ruteros.V2.Controles
         private PictureEdit cmdSeleccion;
         private DevExpress.Utils.FlyoutPanel popupRequisiciones;
         private DevExpress.Utils.FlyoutPanelControl flyoutPanelControl7;
-        private Administracion_de_Ruteros.ReporteTareasRuteros.ctl_requisiciones ctl_requisiciones1;
+        private Administracion_de_Ruteros.ReporteTareasRuteros.ctl_requisicion ctl_requisiciones1;
         private DevExpress.Utils.FlyoutPanel popupActualizarDatos;
         private DevExpress.Utils.FlyoutPanelControl flyoutPanelControl8;
         private System.Windows.Forms.PictureBox picActualizado;
@@ -205,6 +206,7 @@ namespace Administracion_de_Ruteros.V2.Controles
 
             ctlDetalleTareasRuteros1.ConstruirControl(Pro_Conexion, Pro_Sucursal, pUsuario);
             ctlEncabezado1.CargarControl(Pro_Conexion, Pro_Sucursal, pUsuario);
+            ctlMenuReportesRuteros1.ConstruirControl(Pro_Conexion, Pro_Sucursal);
 
             // Se realiza la limpieza de Search Box
             ctlEncabezado1.LimpiarTextoBuscador();
@@ -214,6 +216,7 @@ namespace Administracion_de_Ruteros.V2.Controles
 
             //obtenemos el intervalo de tiempo para refrescar el rutero
             timerRutero.Interval = ObtenerIntervaloTiempo();
+            timerRutero.Start();
 
             // The map form is built before the tiles are loaded, so the first "view mission" click
             // already has a form to use; each later click rebuilds it anyway.
@@ -858,6 +861,67 @@ namespace Administracion_de_Ruteros.V2.Controles
             GC.WaitForPendingFinalizers();
             CargarRuteroSinRegresar();
             Cursor = Cursors.Arrow;
+        }
+
+        private void ctlEncabezado1_ClickTiempoVencidoEntregaCliente(object sender, EventArgs e)
+        {
+            CargarRuteroTiempoVencidoEntregaCliente();
+        }
+
+        private void ctlEncabezado1_ClickReportes(object sender, EventArgs e)
+        {
+            popupReportes.ShowPopup();
+        }
+
+        private void ctlEncabezado1_ClickTareasRealizadas(object sender, EventArgs e)
+        {
+            ctlTareaRealizadas1.CargarControl(Pro_Conexion, Pro_Sucursal);
+            popupTareasRealizadas.ShowPopup();
+        }
+
+        /// <summary>
+        /// El sender es el texto del buscador del encabezado.
+        /// </summary>
+        private void ctlEncabezado1_BusquedaRapida(object sender, EventArgs e)
+        {
+            ctlDetalleTareasRuteros1.RealizarBusquedaRapida((string)sender);
+        }
+
+        private void timerRutero_Tick(object sender, EventArgs e)
+        {
+            CargarDatosThread();
+        }
+
+        /// <summary>
+        /// El botón solo asigna cuando está verde: hay tareas priorizadas y se eligió un rutero.
+        /// </summary>
+        private void cmdAsignarTarea_Click(object sender, EventArgs e)
+        {
+            if (cmdAsignarTarea.BackColor == Color.Green)
+                AsignarTareas();
+        }
+
+        /// <summary>
+        /// La carita de la grilla envía [4] hora de la orden, [5] hora de entrega y [6] hora de salida;
+        /// la ventana de calificación espera salida, entrega y tiempo transcurrido en [4], [5] y [6].
+        /// </summary>
+        private void ctlDetalleTareasRuteros1_EnviaInformacionAdicional(object sender, EventArgs e)
+        {
+            object[] datos = (object[])sender;
+            DateTime salida = (DateTime)datos[6], entrega = (DateTime)datos[5];
+            ctlDetalleTareasRuteros1_OnSelecciona_ConfirmacionEntrega(new object[] { datos[0], datos[1], datos[2], datos[3],
+                salida.ToString("hh:mm tt"), entrega.ToString("hh:mm tt"), (entrega - salida).ToString(@"hh\:mm") });
+        }
+
+        /// <summary>
+        /// Cierra la ventana emergente que contiene el botón.
+        /// </summary>
+        private void cmdCerrarPopup_Click(object sender, EventArgs e)
+        {
+            Control vControl = (Control)sender;
+            while (!(vControl is DevExpress.Utils.FlyoutPanel))
+                vControl = vControl.Parent;
+            ((DevExpress.Utils.FlyoutPanel)vControl).HidePopup();
         }
 
 
