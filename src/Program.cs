@@ -17,9 +17,17 @@ namespace Administracion_de_Ruteros
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            // The dialogs here are opened from this window, and the application ends when it
-            // closes.
-            Application.Run(new frmMantenimientoTareas_y_Rutero(Conectar(), Sucursal, Usuario()));
+            // El ERP abre su ventana principal con el monitor como hija; la aplicación termina
+            // cuando ella se cierra.
+            Application.Run(Principal());
+        }
+
+        /// <summary>
+        /// La ventana principal del ERP con frmMonitorDeRuteros como hija MDI.
+        /// </summary>
+        internal static frmPrincipal Principal()
+        {
+            return new frmPrincipal(new frmMonitorDeRuteros(Conectar(), Usuario(), Sucursal));
         }
 
         internal static string Sucursal

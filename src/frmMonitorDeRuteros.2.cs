@@ -68,7 +68,7 @@ namespace Administracion_de_Ruteros
                                                                                                                                   :p_estado_id,
                                                                                                                                   :p_codigo_em,
                                                                                                                                   :p_nombre)", psConnection);
-                    // The document type goes out as its enum number, 0 for Factura and 1 for
+                    // The document type goes out as its enum number, 1 for Factura and 2 for
                     // Requisicion, so those enum values are part of the database contract.
                     pCommInfo.Parameters.Add("p_tipo_documento", Devart.Data.PostgreSql.PgSqlType.Int).Value = Convert.ToInt32(pTipoDoc);
                     pCommInfo.Parameters.Add("p_num_documento", Devart.Data.PostgreSql.PgSqlType.VarChar).Value = NumDoc;
@@ -834,15 +834,6 @@ namespace Administracion_de_Ruteros
                 row.Cells["hora_check_in"].Appearance.ForeColor = Color.White;
                 row.Cells["hora_check_in"].Appearance.BackColor = Color.MediumSeaGreen;
             }
-        }
-
-        /// <summary>
-        /// These numeric values are sent to the database as p_tipo_documento.
-        /// </summary>
-        public enum TipoDocumentoLogTracking
-        {
-            Factura = 0,
-            Requisicion = 1
         }
 
         /// <summary>

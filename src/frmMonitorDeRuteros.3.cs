@@ -100,7 +100,7 @@ namespace Administracion_de_Ruteros
                     // The printer comes from the laser_printer1 app setting. Requisitions and
                     // invoices use different printers.
                     rpt.Document.Printer.PrinterName = System.Configuration.ConfigurationSettings.AppSettings["laser_printer1"];
-                    Galnelin.Reportes.frmReporteador frm = new Galnelin.Reportes.frmReporteador(rpt);
+                    MapaTalleres.frmReporteCarnet frm = new MapaTalleres.frmReporteCarnet(rpt);
                     // The report shares this form's MDI parent, so it opens as a sibling window.
                     frm.MdiParent = this.MdiParent;
                     frm.Show();
@@ -121,7 +121,7 @@ namespace Administracion_de_Ruteros
                     // Invoices go to the printer named in impresora_termica_caja and are printed
                     // as the original.
                     rpt.Document.Printer.PrinterName = System.Configuration.ConfigurationSettings.AppSettings["impresora_termica_caja"];
-                    Galnelin.Reportes.frmReporteador frm = new Galnelin.Reportes.frmReporteador(rpt);
+                    MapaTalleres.frmReporteCarnet frm = new MapaTalleres.frmReporteCarnet(rpt);
                     frm.MdiParent = this.MdiParent;
                     frm.Show();
                 }
@@ -195,19 +195,6 @@ namespace Administracion_de_Ruteros
         {
             //Buscar Tareas Pendientes
             this.CargarTareasPendientesThread();
-        }
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -24,15 +24,5 @@ namespace Administracion_de_Ruteros
 			Requisicion = 2,
 			CambioDevolucion = 3,
 		}
-
-		public enum EstadosRuteroLogTracking
-		{
-			/// <summary>
-			/// Availability states are numbered 4 and 5, after the document type values, so the two
-			/// enums never share a number in the tracking log.
-			/// </summary>
-			NoDisponible = 4, 
-			Disponible = 5,
-		}
 	}
 }

@@ -47,7 +47,6 @@ namespace Administracion_de_Ruteros
 
         bool RuteroEnCheckOut = false;
 
-        private System.ComponentModel.IContainer components = null;
         private Infragistics.Win.Misc.UltraTilePanel TileRuteros;
         private Infragistics.Win.UltraWinSchedule.UltraCalendarCombo dtFechaActual;
         private Infragistics.Win.Misc.UltraButton cmdNextDay;
