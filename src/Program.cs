@@ -13,20 +13,22 @@ namespace Administracion_de_Ruteros
         /// The main entry point for the application.
         /// </summary>
         [STAThread]
-        static void Main()
+        static void Main(string[] args)
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // El ERP abre su ventana principal con el monitor como hija; la aplicación termina
-            // cuando ella se cierra.
-            Application.Run(Principal());
+            // cuando ella se cierra. Con el argumento v2 la hija es el tablero V2.
+            Application.Run(Principal(args.Length > 0 && args[0] == "v2"));
         }
 
         /// <summary>
-        /// La ventana principal del ERP con frmMonitorDeRuteros como hija MDI.
+        /// La ventana principal del ERP con frmMonitorDeRuteros, o con frmMonitorRuterosV2, como hija MDI.
         /// </summary>
-        internal static frmPrincipal Principal()
+        internal static frmPrincipal Principal(bool pV2 = false)
         {
+            if (pV2)
+                return new frmPrincipal(new V2.Pantallas.frmMonitorRuterosV2(Conectar(), Sucursal, Usuario()));
             return new frmPrincipal(new frmMonitorDeRuteros(Conectar(), Usuario(), Sucursal));
         }
 
