@@ -50,13 +50,13 @@ namespace Administracion_de_Ruteros.V2.CL
             this.txtBuscar.Font = new System.Drawing.Font("Segoe UI", 9.75F);
             this.txtBuscar.Location = new System.Drawing.Point(60, 39);
             this.txtBuscar.Name = "txtBuscar";
-            this.txtBuscar.Size = new System.Drawing.Size(300, 25);
+            this.txtBuscar.Size = new System.Drawing.Size(250, 25);
             this.txtBuscar.TabIndex = 2;
             this.txtBuscar.TextChanged += new System.EventHandler(this.txtBuscar_TextChanged);
             // 
             // fusRuterosSinRegresar
             // 
-            this.fusRuterosSinRegresar.Location = new System.Drawing.Point(380, 5);
+            this.fusRuterosSinRegresar.Location = new System.Drawing.Point(320, 5);
             this.fusRuterosSinRegresar.Name = "fusRuterosSinRegresar";
             this.fusRuterosSinRegresar.Size = new System.Drawing.Size(60, 60);
             this.fusRuterosSinRegresar.TabIndex = 3;
@@ -65,15 +65,15 @@ namespace Administracion_de_Ruteros.V2.CL
             // 
             // lblRuterosSinRegresar
             // 
-            this.lblRuterosSinRegresar.Location = new System.Drawing.Point(442, 15);
+            this.lblRuterosSinRegresar.Location = new System.Drawing.Point(382, 15);
             this.lblRuterosSinRegresar.Name = "lblRuterosSinRegresar";
-            this.lblRuterosSinRegresar.Size = new System.Drawing.Size(90, 40);
+            this.lblRuterosSinRegresar.Size = new System.Drawing.Size(80, 40);
             this.lblRuterosSinRegresar.TabIndex = 4;
             this.lblRuterosSinRegresar.Text = "RUTEROS SIN REGRESAR";
             // 
             // fusTiempoVencidoEntregaCliente
             // 
-            this.fusTiempoVencidoEntregaCliente.Location = new System.Drawing.Point(540, 5);
+            this.fusTiempoVencidoEntregaCliente.Location = new System.Drawing.Point(465, 5);
             this.fusTiempoVencidoEntregaCliente.Name = "fusTiempoVencidoEntregaCliente";
             this.fusTiempoVencidoEntregaCliente.Size = new System.Drawing.Size(60, 60);
             this.fusTiempoVencidoEntregaCliente.TabIndex = 5;
@@ -82,26 +82,26 @@ namespace Administracion_de_Ruteros.V2.CL
             // 
             // lblTiempoVencidoEntregaCliente
             // 
-            this.lblTiempoVencidoEntregaCliente.Location = new System.Drawing.Point(602, 15);
+            this.lblTiempoVencidoEntregaCliente.Location = new System.Drawing.Point(527, 15);
             this.lblTiempoVencidoEntregaCliente.Name = "lblTiempoVencidoEntregaCliente";
-            this.lblTiempoVencidoEntregaCliente.Size = new System.Drawing.Size(110, 40);
+            this.lblTiempoVencidoEntregaCliente.Size = new System.Drawing.Size(90, 40);
             this.lblTiempoVencidoEntregaCliente.TabIndex = 6;
             this.lblTiempoVencidoEntregaCliente.Text = "TIEMPO VENCIDO ENTREGA CLIENTE";
             // 
             // cmdReportes
             // 
-            this.cmdReportes.Location = new System.Drawing.Point(720, 10);
+            this.cmdReportes.Location = new System.Drawing.Point(620, 5);
             this.cmdReportes.Name = "cmdReportes";
-            this.cmdReportes.Size = new System.Drawing.Size(100, 50);
+            this.cmdReportes.Size = new System.Drawing.Size(110, 28);
             this.cmdReportes.TabIndex = 7;
             this.cmdReportes.Text = "Reportes";
             this.cmdReportes.Click += new System.EventHandler(this.cmdReportes_Click);
             // 
             // cmdTareasRealizadas
             // 
-            this.cmdTareasRealizadas.Location = new System.Drawing.Point(825, 10);
+            this.cmdTareasRealizadas.Location = new System.Drawing.Point(620, 37);
             this.cmdTareasRealizadas.Name = "cmdTareasRealizadas";
-            this.cmdTareasRealizadas.Size = new System.Drawing.Size(100, 50);
+            this.cmdTareasRealizadas.Size = new System.Drawing.Size(110, 28);
             this.cmdTareasRealizadas.TabIndex = 8;
             this.cmdTareasRealizadas.Text = "Tareas realizadas";
             this.cmdTareasRealizadas.Click += new System.EventHandler(this.cmdTareasRealizadas_Click);
@@ -121,7 +121,7 @@ namespace Administracion_de_Ruteros.V2.CL
             this.Controls.Add(this.cmdReportes);
             this.Controls.Add(this.cmdTareasRealizadas);
             this.Name = "ctlEncabezado";
-            this.Size = new System.Drawing.Size(935, 70);
+            this.Size = new System.Drawing.Size(740, 70);
             this.ResumeLayout(false);
 
         }
