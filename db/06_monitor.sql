@@ -75,3 +75,16 @@ RETURNS integer AS $$
     VALUES (p_sucursal, p_tipo_documento, p_num_documento, p_estado_id, p_codigo_em, p_nombre)
     RETURNING id;
 $$ LANGUAGE sql;
+
+-- El monitor lee rutero_id 0 en una tarea sin rutero (frmMonitorDeRuteros.2.cs, RuteroID == 0), y Tarea lo lee
+-- con GetInt32: la misma función de la hoja de tareas, con 0 en lugar de NULL.
+CREATE OR REPLACE FUNCTION administracion_ruteros.ft_recupera_registro_tarea_rutero(p_id integer)
+RETURNS TABLE (id integer, tarea_id integer, rutero_id integer, fecha_posteo timestamp, descripcion varchar,
+               tipo_cola integer, sucursal varchar, estado integer, clasificacion integer, ticket_id integer,
+               factura_num varchar, requisicion_num integer, info_adicional varchar) AS $$
+    SELECT tr.id, tr.tarea_id, coalesce(tr.rutero_id, 0), tr.fecha_posteo, t.descripcion, tr.tipo_cola, tr.sucursal, tr.estado,
+           tr.clasificacion_estrellas_id, tr.ticket_id, tr.factura_num, tr.requisicion_num, tr.info_adicional
+      FROM administracion_ruteros.tareas_rutero tr
+      JOIN administracion_ruteros.tareas t ON t.tarea_id = tr.tarea_id
+     WHERE tr.id = p_id;
+$$ LANGUAGE sql;
