@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Devart.Data.PostgreSql;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: CollectionBehavior(DisableTestParallelization = true, MaxParallelThreads = 1)]
 
 namespace Administracion_de_Ruteros.Tests
 {

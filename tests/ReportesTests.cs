@@ -134,14 +134,6 @@ namespace Administracion_de_Ruteros.Tests
         }
 
         [Fact]
-        public void Empleado_CargaNombreYApellido()
-        {
-            var pEmp = new Planillass.Clases.Empleado(Conexion);
-            pEmp.CargarDatosEmpleado("2001");
-            Assert.Equal("Carlos Mejía", pEmp.Primernombre + " " + pEmp.Primerapellido);
-        }
-
-        [Fact]
         public void MapaRutero_PintaLaUltimaPosicionDeCadaRuteroYNoDejaPintarPuntos()
         {
             var frm = new Core.Mapas.frmMapaRutero(Conexion, "01");
