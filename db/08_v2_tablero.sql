@@ -62,22 +62,20 @@ RETURNS TABLE (nombre_cliente varchar, direccion varchar, telefono_contacto varc
       FROM administracion_ruteros.tareas_rutero WHERE id = p_tarea_id;
 $$ LANGUAGE sql;
 
--- Marcas de reloj del rutero (ctlRutero): las de hoy, las que tiene configuradas el sábado, y cuánto le
--- falta para volver de almorzar (una hora desde su última marca; 11:11 cuando ya se pasó).
+-- Marcas de reloj del rutero (ctlRutero): las mismas reglas que las funciones que leen las tarjetas de
+-- cDatosRapidosRutero (db/03_selectores.sql), bajo los nombres que usa el tablero V2.
 CREATE FUNCTION administracion_ruteros.ft_devuelve_numero_de_marcas_ruterov2(p_codigo_empleado varchar)
 RETURNS integer AS $$
-    SELECT count(*)::integer FROM planilla.marcas WHERE codigoempleado = p_codigo_empleado AND fecha_hora::date = current_date;
+    SELECT administracion_ruteros.ft_devuelve_numero_de_marcas_rutero(current_date, p_codigo_empleado);
 $$ LANGUAGE sql;
 
 CREATE FUNCTION administracion_ruteros.ft_consultar_marcas_ruteros_sabado(pcodigo_empleado varchar)
 RETURNS integer AS $$
-    SELECT marcas_sabado FROM planilla.empleados WHERE codigoempleado = pcodigo_empleado;
+    SELECT planilla.ft_obtiene_marcas_configuradas_dia_sabado(pcodigo_empleado);
 $$ LANGUAGE sql;
 
 CREATE FUNCTION administracion_ruteros.ft_devuelve_tiempo_para_regresar_de_almorzar_v2(p_codigo_empleado varchar, p_fecha date,
                                                                                        p_is_saturday boolean)
 RETURNS interval AS $$
-    SELECT CASE WHEN falta < interval '0' THEN interval '11:11' ELSE coalesce(falta, interval '0') END
-      FROM (SELECT max(fecha_hora) + interval '1 hour' - localtimestamp AS falta FROM planilla.marcas
-             WHERE codigoempleado = p_codigo_empleado AND fecha_hora::date = p_fecha) m;
+    SELECT administracion_ruteros.ft_devuelve_tiempo_para_regresar_de_almorzar(p_codigo_empleado, p_fecha, p_is_saturday);
 $$ LANGUAGE sql;
