@@ -24,9 +24,14 @@ namespace Administracion_de_Ruteros.Tests
             get { return conexion ?? (conexion = Program.Conectar()); }
         }
 
-        public static object Escalar(string pSql)
+        /// <summary>Corre pSql con los valores como parámetros: ("id", 5) es el :id del texto.</summary>
+        public static object Escalar(string pSql, params (string Nombre, object Valor)[] pValores)
         {
-            return new PgSqlCommand(pSql, Conexion).ExecuteScalar();
+            PgSqlCommand Comando = new PgSqlCommand(pSql, Conexion);
+            foreach (var v in pValores)
+                Comando.Parameters.Add(v.Nombre, v.Valor is int ? PgSqlType.Int : v.Valor is long ? PgSqlType.BigInt
+                    : v.Valor is bool ? PgSqlType.Boolean : v.Valor is DateTime ? PgSqlType.TimeStamp : PgSqlType.VarChar).Value = v.Valor;
+            return Comando.ExecuteScalar();
         }
 
         public static T Campo<T>(object pObjeto, string pNombre)

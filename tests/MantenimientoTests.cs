@@ -66,7 +66,7 @@ namespace Administracion_de_Ruteros.Tests
                 Tareas.EndEdit();
 
                 Assert.Equal("Plantilla editada|False|3", Escalar(
-                    "select descripcion || '|' || initcap(habilitada::text) || '|' || tipo_cola from administracion_ruteros.tareas where tarea_id = " + Id));
+                    "select descripcion || '|' || initcap(habilitada::text) || '|' || tipo_cola from administracion_ruteros.tareas where tarea_id = :id", ("id", Id)));
             }
         }
 
@@ -100,13 +100,13 @@ namespace Administracion_de_Ruteros.Tests
                 DataGridViewRow Fila = this.Fila((DataGridView)f.Controls.Find("grRuteros", true)[0], "rutero_id", Id.ToString());
                 Fila.Cells["telefono"].Value = "8888-0100";
                 Fila.Cells["activo"].Value = false;
-                string Sql = "select telefono || '|' || activo::text || '|' || codigoempleado from administracion_ruteros.ruteros where rutero_id = " + Id;
-                Assert.Equal("8888-0100|false|2100", Escalar(Sql));
+                string Sql = "select telefono || '|' || activo::text || '|' || codigoempleado from administracion_ruteros.ruteros where rutero_id = :id";
+                Assert.Equal("8888-0100|false|2100", Escalar(Sql, ("id", Id)));
 
                 // Sin código de empleado la fila ya no se guarda.
                 Fila.Cells["codigoempleado"].Value = DBNull.Value;
                 Fila.Cells["telefono"].Value = "7777-0100";
-                Assert.Equal("8888-0100|false|2100", Escalar(Sql));
+                Assert.Equal("8888-0100|false|2100", Escalar(Sql, ("id", Id)));
             }
         }
 
