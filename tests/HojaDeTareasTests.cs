@@ -20,19 +20,21 @@ namespace Administracion_de_Ruteros.Tests
         static (int Id, string Codigo) Rutero(bool vino = true, bool salio = false)
         {
             string c = Convert.ToString(Escalar("select greatest(max(codigoempleado::bigint) + 1, 40000) from planilla.empleados where codigoempleado ~ '^[0-9]+$'"));
-            Escalar($"insert into planilla.empleados values ('{c}', 'Rutero', 'R{c}', '', '01', 2)");
-            int id = Convert.ToInt32(Escalar($"insert into administracion_ruteros.ruteros (nombre, sucursal, telefono, codigoempleado) values ('Rutero R{c}', '01', '555-{c}', '{c}') returning rutero_id"));
-            if (vino) Escalar($"insert into planilla.marcas (codigoempleado, fecha_hora) values ('{c}', now())");
-            if (salio) Escalar($"select administracion_ruteros.ft_insert_lote(now()::timestamp, {id})");
+            Escalar("insert into planilla.empleados values (:c, 'Rutero', :n, '', '01', 2)", ("c", c), ("n", "R" + c));
+            int id = Convert.ToInt32(Escalar("insert into administracion_ruteros.ruteros (nombre, sucursal, telefono, codigoempleado) values (:n, '01', :t, :c) returning rutero_id",
+                                              ("n", "Rutero R" + c), ("t", "555-" + c), ("c", c)));
+            if (vino) Escalar("insert into planilla.marcas (codigoempleado, fecha_hora) values (:c, now())", ("c", c));
+            if (salio) Escalar("select administracion_ruteros.ft_insert_lote(now()::timestamp, :id)", ("id", id));
             return (id, c);
         }
 
-        static int Tarea(int? rutero, string extra = "", string valores = "")
+        static int Tarea(int? rutero, string extra = "", string valores = "", params (string Nombre, object Valor)[] pValores)
         {
-            return Convert.ToInt32(Escalar($"insert into administracion_ruteros.tareas_rutero (tarea_id, rutero_id, sucursal{extra}) values (3, {(rutero?.ToString() ?? "null")}, '01'{valores}) returning id"));
+            return Convert.ToInt32(Escalar($"insert into administracion_ruteros.tareas_rutero (tarea_id, rutero_id, sucursal{extra}) values (3, :rutero, '01'{valores}) returning id",
+                                           pValores.Append(("rutero", (object)rutero)).ToArray()));
         }
 
-        static object Valor(string campo, int id) => Escalar($"select {campo} from administracion_ruteros.tareas_rutero where id = {id}");
+        static object Valor(string campo, int id) => Escalar($"select {campo} from administracion_ruteros.tareas_rutero where id = :id", ("id", id));
 
         static frmMantenimientoDeListaDeTareas Hoja(int rutero)
         {
@@ -108,7 +110,7 @@ namespace Administracion_de_Ruteros.Tests
             var tile = Campo<Infragistics.Win.Misc.UltraTilePanel>(f, "tlOpciones").Tiles.First(t => t.Caption == "3");
             Responder(() => ((Button)tile.Control.Controls["cmdTarea"]).PerformClick(), Llenar(("txtValor", "Banco central")));
 
-            Assert.Equal(1L, Escalar($"select count(*) from administracion_ruteros.tareas_rutero where rutero_id = {r.Id} and tarea_id = 3 and descripcion_alternativa = 'Banco central'"));
+            Assert.Equal(1L, Escalar("select count(*) from administracion_ruteros.tareas_rutero where rutero_id = :r and tarea_id = 3 and descripcion_alternativa = 'Banco central'", ("r", r.Id)));
             Assert.Contains(Grid(f, "gr_administrador_de_tareas").Rows, x => (string)x.Cells["descripcion"].Value == "Depósito bancario - Banco central");
             f.Dispose();
         }
@@ -254,9 +256,9 @@ namespace Administracion_de_Ruteros.Tests
         {
             var r = Rutero();
             string n = r.Codigo;
-            int fac = Tarea(r.Id, ", tipo_cola, tipo_documento, factura_num", $", 2, 1, 'F-{n}'");
-            int req = Tarea(r.Id, ", tipo_cola, tipo_documento, requisicion_num", $", 3, 2, {n}");
-            Escalar($"select administracion_ruteros.ft_guarda_log_tracking_documento_check_rutero('01', {fac}, 7)");
+            int fac = Tarea(r.Id, ", tipo_cola, tipo_documento, factura_num", ", 2, 1, :f", ("f", "F-" + n));
+            int req = Tarea(r.Id, ", tipo_cola, tipo_documento, requisicion_num", ", 3, 2, :n", ("n", int.Parse(n)));
+            Escalar("select administracion_ruteros.ft_guarda_log_tracking_documento_check_rutero('01', :id, 7)", ("id", fac));
             var f = Hoja(r.Id);
             foreach (var (id, titulo, filas) in new[] { (fac, "Factura F-" + n, 1), (req, "Requisición " + n, 0) })
             {
@@ -305,15 +307,15 @@ namespace Administracion_de_Ruteros.Tests
         public void MarcarSalidaCreaElLoteYRegistraElTracking()
         {
             var r = Rutero();
-            int fac = Tarea(r.Id, ", tipo_documento, factura_num", $", 1, 'S-{r.Codigo}'"), fin = Tarea(r.Id, ", estado", ", 2");
+            int fac = Tarea(r.Id, ", tipo_documento, factura_num", ", 1, :f", ("f", "S-" + r.Codigo)), fin = Tarea(r.Id, ", estado", ", 2");
             var f = Hoja(r.Id);
             var textos = Responder(() => Llamar(f, "cmdMarcarSalida_Click", null, EventArgs.Empty), Huella(r.Codigo), Aceptar);
 
             Assert.Equal(new[] { "Marcar Salida - Rutero", "Información: ¡Marco Salida Exitosamente!" }, textos);
             Assert.NotEqual(DBNull.Value, Valor("hora_check_out", fac));
             Assert.Equal(DBNull.Value, Valor("hora_check_out", fin));
-            Assert.Equal(true, Escalar($"select administracion_ruteros.ft_esta_en_check_out(current_date, {r.Id})"));
-            Assert.Equal(7, Escalar($"select estado_id from administracion_ruteros.log_tracking where tarea_rutero_id = {fac}"));
+            Assert.Equal(true, Escalar("select administracion_ruteros.ft_esta_en_check_out(current_date, :r)", ("r", r.Id)));
+            Assert.Equal(7, Escalar("select estado_id from administracion_ruteros.log_tracking where tarea_rutero_id = :id", ("id", fac)));
         }
 
         [Fact]
@@ -321,13 +323,13 @@ namespace Administracion_de_Ruteros.Tests
         {
             var r = Rutero(true, true);
             int a = Tarea(r.Id);
-            Escalar($"select administracion_ruteros.ft_inserta_detalle_tareas_lote((select max(lote_id) from administracion_ruteros.lotes), {a})");
+            Escalar("select administracion_ruteros.ft_inserta_detalle_tareas_lote((select max(lote_id) from administracion_ruteros.lotes), :a)", ("a", a));
             var f = Hoja(r.Id);
             var textos = Responder(() => Llamar(f, "cmdMarcarEntrada_Click", null, EventArgs.Empty), Huella(r.Codigo), Aceptar);
 
             Assert.Equal(new[] { "Marcar Entrada - Rutero", "Información: ¡Marco Entrada Exitosamente!" }, textos);
             Assert.NotEqual(DBNull.Value, Valor("hora_check_in", a));
-            Assert.Equal(false, Escalar($"select administracion_ruteros.ft_esta_en_check_out(current_date, {r.Id})"));
+            Assert.Equal(false, Escalar("select administracion_ruteros.ft_esta_en_check_out(current_date, :r)", ("r", r.Id)));
         }
 
         [Fact]
@@ -339,7 +341,7 @@ namespace Administracion_de_Ruteros.Tests
             var f = Hoja(r.Id);
             var textos = Responder(() => Llamar(f, "cmdMarcarSalida_Click", null, EventArgs.Empty), Huella(otro.Codigo));
             Assert.Equal("Error: ¡Usted no es Rutero R" + r.Codigo, textos.Last());
-            Assert.Equal(false, Escalar($"select administracion_ruteros.ft_esta_en_check_out(current_date, {r.Id})"));
+            Assert.Equal(false, Escalar("select administracion_ruteros.ft_esta_en_check_out(current_date, :r)", ("r", r.Id)));
             f.Dispose();
         }
 
@@ -353,7 +355,7 @@ namespace Administracion_de_Ruteros.Tests
             foreach (int id in new[] { fac, req, otra })
                 foreach (string c in new[] { "CheckOut", "CheckIn" })
                     Llamar(f, "InsertaEstadoLogTrackinCheckInCheckOut", id, Enum.Parse(check, c));
-            Func<int, string> Estados = id => Convert.ToString(Escalar($"select string_agg(estado_id::text, ',' order by id) from administracion_ruteros.log_tracking where tarea_rutero_id = {id}"));
+            Func<int, string> Estados = id => Convert.ToString(Escalar("select string_agg(estado_id::text, ',' order by id) from administracion_ruteros.log_tracking where tarea_rutero_id = :id", ("id", id)));
             Assert.Equal("7,9", Estados(fac));
             Assert.Equal("18,17,19", Estados(req));
             Assert.Equal("", Estados(otra));

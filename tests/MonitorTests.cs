@@ -37,14 +37,15 @@ namespace Administracion_de_Ruteros.Tests
         public void Dispose()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
-            Escalar($"delete from administracion_ruteros.tareas_rutero where id in ({string.Join(",", Tareas.Append(0))})");
-            Escalar($"update administracion_ruteros.ruteros set activo = false where rutero_id in ({string.Join(",", Ruteros.Append(0))})");
+            Escalar("delete from administracion_ruteros.tareas_rutero where id = any(:ids::int[])", ("ids", "{" + string.Join(",", Tareas) + "}"));
+            Escalar("update administracion_ruteros.ruteros set activo = false where rutero_id = any(:ids::int[])", ("ids", "{" + string.Join(",", Ruteros) + "}"));
         }
 
         /// <summary>Una tarea de hoy de la sucursal 01 en la cola pCola.</summary>
-        static int Tarea(int pCola, string pCampos = "", string pValores = "")
+        static int Tarea(int pCola, string pCampos = "", string pValores = "", params (string Nombre, object Valor)[] pParametros)
         {
-            Tareas.Add(Convert.ToInt32(Escalar($"insert into administracion_ruteros.tareas_rutero (tarea_id, tipo_cola, sucursal{pCampos}) values (3, {pCola}, '01'{pValores}) returning id")));
+            Tareas.Add(Convert.ToInt32(Escalar($"insert into administracion_ruteros.tareas_rutero (tarea_id, tipo_cola, sucursal{pCampos}) values (3, :cola, '01'{pValores}) returning id",
+                                               pParametros.Append(("cola", (object)pCola)).ToArray())));
             return Tareas.Last();
         }
 
@@ -52,14 +53,15 @@ namespace Administracion_de_Ruteros.Tests
         static int Rutero(bool pOcupado = false)
         {
             string c = (codigos++).ToString();
-            Escalar($"insert into planilla.empleados values ('{c}', 'Rutero', 'M{c}', '', '01', 2)");
-            int id = Convert.ToInt32(Escalar($"insert into administracion_ruteros.ruteros (nombre, sucursal, codigoempleado) values ('Rutero M{c}', '01', '{c}') returning rutero_id"));
-            if (pOcupado) Tarea(1, ", rutero_id, estado, hora_check_out", $", {id}, 3, now()");
+            Escalar("insert into planilla.empleados values (:c, 'Rutero', :n, '', '01', 2)", ("c", c), ("n", "M" + c));
+            int id = Convert.ToInt32(Escalar("insert into administracion_ruteros.ruteros (nombre, sucursal, codigoempleado) values (:n, '01', :c) returning rutero_id",
+                                             ("n", "Rutero M" + c), ("c", c)));
+            if (pOcupado) Tarea(1, ", rutero_id, estado, hora_check_out", ", :r, 3, now()", ("r", id));
             Ruteros.Add(id);
             return id;
         }
 
-        static object Valor(string pCampo, int pId) => Escalar($"select {pCampo} from administracion_ruteros.tareas_rutero where id = {pId}");
+        static object Valor(string pCampo, int pId) => Escalar($"select {pCampo} from administracion_ruteros.tareas_rutero where id = :id", ("id", pId));
 
         UltraGrid Grid(string pNombre) => Campo<UltraGrid>(M, pNombre);
         UltraGridRow Fila(string pGrid, int pId) => Grid(pGrid).Rows.FirstOrDefault(r => Convert.ToInt32(r.Cells["id"].Value) == pId);
@@ -146,7 +148,7 @@ namespace Administracion_de_Ruteros.Tests
             Assert.True(Fila("grCallCenter", ccSin).Cells["ver_requisicion"].Appearance.BackColor.IsEmpty);
             Assert.NotNull(Fila("grRequisiciones", req));
             Assert.Equal("Carlos Mejía", Fila("grTareasRutaFisica", ruta).Cells["asignado"].Value);
-            string Cuenta(int cola) => Escalar($"select count(*) from administracion_ruteros.ft_carga_tareas_pendientes_y_no_asignadas_prueba2(current_date, {cola}, '01')").ToString();
+            string Cuenta(int cola) => Escalar("select count(*) from administracion_ruteros.ft_carga_tareas_pendientes_y_no_asignadas_prueba2(current_date, :cola, '01')", ("cola", cola)).ToString();
             Assert.Equal(new[] { "Normales   (" + Cuenta(1) + ")", "Call Center  (" + Cuenta(2) + ")", "Requisiciones  (" + Cuenta(3) + ")", "Ruta Fisica  (" + Cuenta(4) + ")" },
                          new[] { "cmdTareasNormales", "cmdCallCenter", "cmdRequisiciones", "cmdRutaFisica" }.Select(b => Control<Button>(b).Text));
         }
@@ -249,25 +251,26 @@ namespace Administracion_de_Ruteros.Tests
         public void J9_ReasignarMueveLaTareaEscribeElTrackingYLaAprueba()
         {
             int r = Rutero();
-            int normal = Tarea(1), cc = Tarea(2, ", tipo_documento, factura_num", $", 1, 'F-M{codigos}'"), req = Tarea(3, ", tipo_documento, requisicion_num", $", 2, {codigos}");
+            int normal = Tarea(1), cc = Tarea(2, ", tipo_documento, factura_num", ", 1, :f", ("f", "F-M" + codigos)),
+                req = Tarea(3, ", tipo_documento, requisicion_num", ", 2, :n", ("n", codigos));
             Control<Button>("cmdActualizar").PerformClick();
 
             foreach (var (Grid, Id) in new[] { ("grNormal", normal), ("grCallCenter", cc), ("grRequisiciones", req) })
             {
                 Assert.Equal(new[] { "Seleccionar Rutero" }, Responder(() => Pulsar(Grid, Id, "reasignar"), Elegir(r)));
-                Assert.Equal($"{r}|t", Escalar($"select concat_ws('|', rutero_id, aprobado_set) from administracion_ruteros.tareas_rutero where id = {Id}"));
+                Assert.Equal($"{r}|t", Escalar("select concat_ws('|', rutero_id, aprobado_set) from administracion_ruteros.tareas_rutero where id = :id", ("id", Id)));
             }
             Assert.Equal($"1|F-M{codigos}|15|1001|María López;2|{codigos}|15|1001|María López", Escalar(
-                $@"select string_agg(concat_ws('|', tipo_documento, num_documento, estado_id, codigo_empleado, nombre), ';' order by id)
-                     from administracion_ruteros.log_tracking where num_documento in ('F-M{codigos}', '{codigos}')"));
+                @"select string_agg(concat_ws('|', tipo_documento, num_documento, estado_id, codigo_empleado, nombre), ';' order by id)
+                     from administracion_ruteros.log_tracking where num_documento in (:f, :n)", ("f", "F-M" + codigos), ("n", codigos.ToString())));
         }
 
         [Fact]
         public void J9_UnaRequisicionConSalidaDelRuteroNoSeReasigna()
         {
             int r = Rutero();
-            Escalar($"select administracion_ruteros.ft_insert_lote(now()::timestamp, {r})");
-            int req = Tarea(3, ", rutero_id", $", {r}");
+            Escalar("select administracion_ruteros.ft_insert_lote(now()::timestamp, :r)", ("r", r));
+            int req = Tarea(3, ", rutero_id", ", :r", ("r", r));
             Control<Button>("cmdActualizar").PerformClick();
 
             Assert.Equal(new[] { "Error: ¡Una vez el rutero marco el Check Out para una tarea de requisicion no se puede reasignar!" },
@@ -283,9 +286,9 @@ namespace Administracion_de_Ruteros.Tests
             foreach (var (Tipo, Rut, Estado) in Casos)
             {
                 n++;
-                int id = Tarea(1, ", tipo_documento, factura_num, requisicion_num", $", {Tipo}, '{n}', {n}");
+                int id = Tarea(1, ", tipo_documento, factura_num, requisicion_num", ", :t, :f, :n", ("t", Tipo), ("f", n.ToString()), ("n", n));
                 Llamar(M, "ReasignarTarea", id, Rut);
-                Assert.Equal(Estado, Convert.ToInt32(Escalar($"select coalesce(max(estado_id), 0) from administracion_ruteros.log_tracking where num_documento = '{n}'")));
+                Assert.Equal(Estado, Convert.ToInt32(Escalar("select coalesce(max(estado_id), 0) from administracion_ruteros.log_tracking where num_documento = :f", ("f", n.ToString()))));
             }
         }
 
@@ -315,7 +318,7 @@ namespace Administracion_de_Ruteros.Tests
         public void J12_ElMapaDelTallerDeLaTarea()
         {
             int taller = Convert.ToInt32(Escalar("insert into administracion_ruteros.talleres (nombre, latitud, longitud) values ('Taller Monitor', 15.5, -88.01) returning taller_id"));
-            int id = Tarea(2, ", taller_id", $", {taller}");
+            int id = Tarea(2, ", taller_id", ", :t", ("t", taller));
             Control<Button>("cmdActualizar").PerformClick();
             Pulsar("grCallCenter", id, "mapa");
             Assert.Equal("Taller Monitor    Latitud: 15.500000    Longitud: -88.010000",

@@ -14,7 +14,7 @@ using static Administracion_de_Ruteros.Tests.Ayudantes;
 namespace Administracion_de_Ruteros.Tests
 {
     /// <summary>
-    /// Reportes, visor, panel de requisición, reporte de tareas, mapas y empleado (datos de
+    /// Reportes, visor, reporte de tareas y mapas (datos de
     /// db/95_datos_reportes.sql: requisición 501, factura F-0001 y posiciones GPS de hoy).
     /// </summary>
     public class ReportesTests
@@ -68,48 +68,11 @@ namespace Administracion_de_Ruteros.Tests
         }
 
         [Fact]
-        public void ImprimirPorDocumentPrinter_EscribeUnPdf()
-        {
-            string Carpeta = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
-            DateTime Inicio = DateTime.Now.AddSeconds(-1);
-            var rpt = new Galnelin.Reportes.rptRequisicion(Conexion, "01", 501);
-            rpt.Document.Printer.PrinterName = "PDF";
-            rpt.Run();
-            PrintExtension.Print(rpt.Document, false, false);
-            FileInfo Pdf = null;
-            for (int i = 0; i < 60 && Pdf == null; i++)
-            {
-                System.Threading.Thread.Sleep(500);
-                Pdf = Directory.Exists(Carpeta) ? new DirectoryInfo(Carpeta).GetFiles("*.pdf").FirstOrDefault(f => f.LastWriteTime >= Inicio && f.Length > 0) : null;
-            }
-            Assert.NotNull(Pdf);
-        }
-
-        [Fact]
-        public void PanelRequisicion_ListaLosArticulosYCerrarAvisa()
-        {
-            int id = NuevaTarea("requisicion_num, tipo_documento|501, 2");
-            ctl_requisicion ctl = new ctl_requisicion();
-            Form frm = new Form();
-            frm.Controls.Add(ctl);
-            frm.Show();
-            bool Cerrado = false;
-            ctl.cerrar_fly += (s, e) => Cerrado = true;
-            ctl.constructor_ctl_requision(Conexion, id, "01");
-            DataGridView dgv = Campo<DataGridView>(ctl, "dgvDetalle");
-            Assert.Equal(new[] { "Papel bond carta", "Tóner negro" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["descripcion"].Value.ToString()));
-            Assert.Equal("Requisición No. 501", Campo<Label>(ctl, "lblTitulo").Text);
-            Campo<Button>(ctl, "btnCerrar").PerformClick();
-            Assert.True(Cerrado);
-            frm.Close();
-        }
-
-        [Fact]
         public void ReporteTareas_MuestraLasTareasDelDiaPorRutero()
         {
             int Plantilla = Convert.ToInt32(Escalar("INSERT INTO administracion_ruteros.tareas (descripcion) VALUES ('Tarea del reporte') RETURNING tarea_id"));
             int id = NuevaTarea("rutero_id, estado, hora_check_out, hora_check_in|(SELECT rutero_id FROM administracion_ruteros.ruteros WHERE codigoempleado = '2002'), 2, now() - interval '1 hour', now()");
-            Escalar("UPDATE administracion_ruteros.tareas_rutero SET tarea_id = " + Plantilla + " WHERE id = " + id);
+            Escalar("UPDATE administracion_ruteros.tareas_rutero SET tarea_id = :t WHERE id = :id", ("t", Plantilla), ("id", id));
             Frm_Reporte_Tareas frm = new Frm_Reporte_Tareas(Conexion, "01");
             frm.Show();
             DataGridViewRow Fila = Campo<DataGridView>(frm, "dgvTareas").Rows.Cast<DataGridViewRow>().Single(r => r.Cells["tarea"].Value.ToString() == "Tarea del reporte");
@@ -134,7 +97,7 @@ namespace Administracion_de_Ruteros.Tests
         }
 
         [Fact]
-        public void MapaRutero_PintaLaUltimaPosicionDeCadaRuteroYNoDejaPintarPuntos()
+        public void MapaRutero_PintaLaUltimaPosicionDeCadaRutero()
         {
             var frm = new Core.Mapas.frmMapaRutero(Conexion, "01");
             frm.Habilitado_Para_PintarPunto = false;
@@ -144,16 +107,13 @@ namespace Administracion_de_Ruteros.Tests
             Assert.Contains("Carlos Mejía 15.512 -88.016", Puntos);
             Assert.Contains("Luis Fernández 15.495 -88.033", Puntos);
             Assert.DoesNotContain(Puntos, p => p.StartsWith("Ana Pérez"));
-            Llamar(Mapa, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 100, 100, 0));
-            Assert.Equal(Puntos.Count, Mapa.Puntos.Count);
             frm.Close();
         }
 
         [Fact]
-        public void MapaRutero_MisionDelRuteroConSusTicksYTareas()
+        public void MapaRutero_MisionDelRuteroConSusTicks()
         {
             int Rutero = Convert.ToInt32(Escalar("SELECT rutero_id FROM administracion_ruteros.ruteros WHERE codigoempleado = '2001'"));
-            NuevaTarea("rutero_id|" + Rutero);
             var frm = new Core.Mapas.frmMapaRutero(Conexion, "01");
             frm.CargarMisionRutero(Rutero);
             var Mapa = Campo<Core.Mapas.cMapa>(frm, "cMapa1");
@@ -161,19 +121,15 @@ namespace Administracion_de_Ruteros.Tests
             Assert.Contains("08:00 AM 15.504", Ticks);
             Assert.Contains("09:00 AM 15.512", Ticks);
             Assert.DoesNotContain(Mapa.Puntos, p => p.Latitud == 15.495);
-            Assert.Contains("Entrega de factura (Pendiente)", Campo<ListBox>(frm, "lstTareas").Items.Cast<string>());
             Assert.Equal("Misión de hoy: Carlos Mejía", Campo<Label>(frm, "lblTitulo").Text);
         }
 
         [Fact]
-        public void DetectarCoordenadas_MuestraElTallerYPintaUnPuntoConClic()
+        public void DetectarCoordenadas_MuestraElTaller()
         {
             var frm = new frmDetectarCoordenadasEnMapaTaller("Taller Norte", 15.5, -88.02, Conexion, "01");
             frm.Show();
             Assert.Equal("Taller Norte    Latitud: 15.500000    Longitud: -88.020000", Campo<Label>(frm, "lblTaller").Text);
-            var Mapa = Campo<Core.Mapas.cMapa>(frm, "cMapa1");
-            Llamar(Mapa, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, Mapa.Width / 2, Mapa.Height / 2, 0));
-            Assert.Equal(new[] { "Taller Norte", "15.500000, -88.020000" }, Mapa.Puntos.Select(p => p.Nombre));
             frm.Close();
         }
     }

@@ -17,21 +17,21 @@ namespace Administracion_de_Ruteros.Tests
         // Un rutero de la sucursal pSucursal con su empleado y sus marcas de hoy (expresiones SQL).
         static int Rutero(string pSucursal, string pCodigo, string pNombre, params string[] pMarcas)
         {
-            Escalar($"insert into planilla.empleados values ('{pCodigo}', '{pNombre}', 'Prueba', '', '{pSucursal}', 4)");
-            foreach (string m in pMarcas) Escalar($"insert into planilla.marcas (codigoempleado, fecha_hora) values ('{pCodigo}', {m})");
-            return Convert.ToInt32(Escalar($@"insert into administracion_ruteros.ruteros (nombre, sucursal, telefono, codigoempleado)
-                                             values ('{pNombre}', '{pSucursal}', '555-{pCodigo}', '{pCodigo}') returning rutero_id"));
+            Escalar("insert into planilla.empleados values (:c, :n, 'Prueba', '', :s, 4)", ("c", pCodigo), ("n", pNombre), ("s", pSucursal));
+            foreach (string m in pMarcas) Escalar($"insert into planilla.marcas (codigoempleado, fecha_hora) values (:c, {m})", ("c", pCodigo));
+            return Convert.ToInt32(Escalar(@"insert into administracion_ruteros.ruteros (nombre, sucursal, telefono, codigoempleado)
+                                             values (:n, :s, :t, :c) returning rutero_id", ("n", pNombre), ("s", pSucursal), ("t", "555-" + pCodigo), ("c", pCodigo)));
         }
 
         static void Tarea(int pRutero, int pEstado, string pExtra = "null")
         {
             Escalar($@"insert into administracion_ruteros.tareas_rutero (tarea_id, rutero_id, sucursal, estado, hora_check_out)
-                       values (1, {pRutero}, '93', {pEstado}, {pExtra})");
+                       values (1, :r, '93', :e, {pExtra})", ("r", pRutero), ("e", pEstado));
         }
 
         static int Plantilla(string pDescripcion, bool pHabilitada = true)
         {
-            return Convert.ToInt32(Escalar($"insert into administracion_ruteros.tareas (descripcion, habilitada) values ('{pDescripcion}', {pHabilitada}) returning tarea_id"));
+            return Convert.ToInt32(Escalar("insert into administracion_ruteros.tareas (descripcion, habilitada) values (:d, :h) returning tarea_id", ("d", pDescripcion), ("h", pHabilitada)));
         }
 
         static T Mostrar<T>(T pForm) where T : Form { pForm.Show(); Application.DoEvents(); return pForm; }
@@ -79,7 +79,7 @@ namespace Administracion_de_Ruteros.Tests
         {
             int Carlos = Rutero("93-sel", "3101", "Carlos Prueba", Hoy);
             int Otro = Rutero("93-sel", "3102", "Otro Prueba");
-            Escalar($"insert into administracion_ruteros.gps_ticks (rutero_id, fecha_hora, latitud, longitud) values ({Carlos}, '2026-03-05 10:15', 14.1, -87.2)");
+            Escalar("insert into administracion_ruteros.gps_ticks (rutero_id, fecha_hora, latitud, longitud) values (:r, '2026-03-05 10:15', 14.1, -87.2)", ("r", Carlos));
             using (frmSeleccionarRutero f = Mostrar(new frmSeleccionarRutero(Conexion, "93-sel", Program.Usuario())))
             {
                 Assert.Equal(2, Campo<UltraTilePanel>(f, "TileRuteros").Tiles.Count);
@@ -114,7 +114,7 @@ namespace Administracion_de_Ruteros.Tests
         {
             int Rutero3 = Rutero("93-pen", "3301", "Pendientes", Hoy);
             Tarea(Rutero3, 1); Tarea(Rutero3, 3); Tarea(Rutero3, 2);
-            Escalar($"update administracion_ruteros.tareas_rutero set fecha_posteo = fecha_posteo - interval '1 day' where rutero_id = {Rutero3} and estado = 3");
+            Escalar("update administracion_ruteros.tareas_rutero set fecha_posteo = fecha_posteo - interval '1 day' where rutero_id = :r and estado = 3", ("r", Rutero3));
             using (frmSeleccionarRutero f = Mostrar(new frmSeleccionarRutero(Conexion, "93-pen", Program.Usuario())))
             {
                 cDatosRapidosRutero c = Tarjeta(f, Rutero3);
@@ -172,9 +172,9 @@ namespace Administracion_de_Ruteros.Tests
                 Assert.Equal(new[] { "Información: ¡Tarea Creada con Exito!" }, Dialogos);
                 Assert.Equal(DialogResult.OK, f.DialogResult);
                 Assert.Equal($"1|01|1|1001|Oficina central|{Manana.AddHours(15.5):yyyy-MM-dd HH:mm}|COL. PALMIRA, CASA 12",
-                    Escalar($@"select concat_ws('|', rutero_id, tipo_cola, sucursal, estado, asignado_por, descripcion_alternativa,
+                    Escalar(@"select concat_ws('|', rutero_id, tipo_cola, sucursal, estado, asignado_por, descripcion_alternativa,
                                                 to_char(fecha_entrega_solicitada, 'YYYY-MM-DD HH24:MI'), direccion)
-                               from administracion_ruteros.tareas_rutero where tarea_id = {Plantilla3}"));
+                               from administracion_ruteros.tareas_rutero where tarea_id = :t", ("t", Plantilla3)));
             }
         }
 

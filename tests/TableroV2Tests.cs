@@ -50,15 +50,17 @@ namespace Administracion_de_Ruteros.Tests
         static void ClicInsignia(ctlPrincipal p, string pInsignia) => Clic(Campo<PictureEdit>(Campo<ctlFusibleAlertas>(Encabezado(p), pInsignia), "pic_circulo"));
 
         static int Rutero(string pSucursal) => Convert.ToInt32(Escalar(
-            $"INSERT INTO administracion_ruteros.ruteros (nombre, sucursal, telefono, codigoempleado) VALUES ('Rutero {pSucursal}', '{pSucursal}', '9999-{pSucursal}', 'T{pSucursal}') RETURNING rutero_id"));
+            "INSERT INTO administracion_ruteros.ruteros (nombre, sucursal, telefono, codigoempleado) VALUES (:n, :s, :t, :c) RETURNING rutero_id",
+            ("n", "Rutero " + pSucursal), ("s", pSucursal), ("t", "9999-" + pSucursal), ("c", "T" + pSucursal)));
 
         /// <summary>Una tarea de la sucursal: cola, rutero (null sin asignar), finalizada y columnas extra "col = valor".</summary>
         static int Tarea(string pSucursal, int pCola, int? pRutero = null, bool pCompletada = false, string pExtra = "")
         {
-            int id = Convert.ToInt32(Escalar($@"INSERT INTO administracion_ruteros.tareas_rutero (tarea_id, tipo_cola, sucursal, rutero_id,
-                tarea_completada, nombre_cliente, direccion, telefono_contacto) VALUES (1, {pCola}, '{pSucursal}', {(pRutero?.ToString() ?? "NULL")},
-                {pCompletada}, 'Cliente {pSucursal}', 'Dirección {pSucursal}', '2222-{pSucursal}') RETURNING id"));
-            if (pExtra != "") Escalar($"UPDATE administracion_ruteros.tareas_rutero SET {pExtra} WHERE id = {id}");
+            int id = Convert.ToInt32(Escalar(@"INSERT INTO administracion_ruteros.tareas_rutero (tarea_id, tipo_cola, sucursal, rutero_id,
+                tarea_completada, nombre_cliente, direccion, telefono_contacto) VALUES (1, :cola, :s, :r, :c, :cliente, :direccion, :telefono) RETURNING id",
+                ("cola", pCola), ("s", pSucursal), ("r", pRutero), ("c", pCompletada),
+                ("cliente", "Cliente " + pSucursal), ("direccion", "Dirección " + pSucursal), ("telefono", "2222-" + pSucursal)));
+            if (pExtra != "") Escalar($"UPDATE administracion_ruteros.tareas_rutero SET {pExtra} WHERE id = :id", ("id", id));
             return id;
         }
 
@@ -146,8 +148,8 @@ namespace Administracion_de_Ruteros.Tests
                 Pulsar(p, x, "colnombre_cliente");
                 ClicRutero(p, r1);
                 Clic(Campo<PictureEdit>(p, "cmdAsignarTarea"));
-                Assert.Equal($"{x}:{r1}:2 {y}:{r1}:1 {z}::0", Escalar($@"SELECT string_agg(id || ':' || coalesce(rutero_id::text, '') || ':' || orden, ' ' ORDER BY id)
-                    FROM administracion_ruteros.tareas_rutero WHERE id IN ({x}, {y}, {z})"));
+                Assert.Equal($"{x}:{r1}:2 {y}:{r1}:1 {z}::0", Escalar(@"SELECT string_agg(id || ':' || coalesce(rutero_id::text, '') || ':' || orden, ' ' ORDER BY id)
+                    FROM administracion_ruteros.tareas_rutero WHERE id IN (:x, :y, :z)", ("x", x), ("y", y), ("z", z)));
                 Assert.Equal(Color.White, Campo<PictureEdit>(p, "cmdAsignarTarea").BackColor);
                 Assert.Equal(r1, (int)Fila(p, x)["rutero_id"]);
                 Assert.False((bool)Fila(p, x)["es_seleccionado"]);
@@ -217,7 +219,7 @@ namespace Administracion_de_Ruteros.Tests
                 Campo<Control>(p, "txtObservacionesInconformidad").Text = "Todo bien";
                 ConImagenesConNombre(() => Clic(Campo<SimpleButton>(p, "cmdFinalizado")));
                 Assert.False(Abierta(p, "popupInconformidad"));
-                Assert.Equal("True False Todo bien", Escalar($"SELECT conforme || ' ' || inconforme || ' ' || observaciones_conformidad FROM administracion_ruteros.tareas_rutero WHERE id = {hecha}")
+                Assert.Equal("True False Todo bien", Escalar("SELECT conforme || ' ' || inconforme || ' ' || observaciones_conformidad FROM administracion_ruteros.tareas_rutero WHERE id = :id", ("id", hecha))
                     .ToString().Replace("true", "True").Replace("false", "False"));
                 Assert.Equal("carita_feliz_verde_28", (Fila(p, hecha)["img_conforme"] as Image)?.Tag);
             }
@@ -293,7 +295,7 @@ namespace Administracion_de_Ruteros.Tests
                 ctlPrincipal p = Tablero(f);
                 Campo<TextBox>(Encabezado(p), "txtBuscar").Text = "Cliente";
                 Pulsar(p, a, "coldesasignar_tarea");
-                Assert.Equal(DBNull.Value, Escalar($"SELECT rutero_id FROM administracion_ruteros.tareas_rutero WHERE id = {a}"));
+                Assert.Equal(DBNull.Value, Escalar("SELECT rutero_id FROM administracion_ruteros.tareas_rutero WHERE id = :id", ("id", a)));
                 Assert.Equal("", Texto(Encabezado(p), "txtBuscar"));
                 Assert.Equal(0, (int)Fila(p, a)["rutero_id"]);
             }

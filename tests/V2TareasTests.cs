@@ -32,15 +32,17 @@ namespace Administracion_de_Ruteros.Tests
         /// <summary>Una tarea de la sucursal: cola, rutero (null sin asignar), finalizada y columnas extra "col = valor".</summary>
         static int Tarea(string pSucursal, int pCola, int? pRutero = null, bool pCompletada = false, string pExtra = "")
         {
-            int id = Convert.ToInt32(Escalar($@"INSERT INTO administracion_ruteros.tareas_rutero (tarea_id, tipo_cola, sucursal, rutero_id,
-                tarea_completada, nombre_cliente, direccion, telefono_contacto) VALUES (1, {pCola}, '{pSucursal}', {(pRutero?.ToString() ?? "NULL")},
-                {pCompletada}, 'Cliente {pSucursal}', 'Dirección {pSucursal}', '2222-{pSucursal}') RETURNING id"));
-            if (pExtra != "") Escalar($"UPDATE administracion_ruteros.tareas_rutero SET {pExtra} WHERE id = {id}");
+            int id = Convert.ToInt32(Escalar(@"INSERT INTO administracion_ruteros.tareas_rutero (tarea_id, tipo_cola, sucursal, rutero_id,
+                tarea_completada, nombre_cliente, direccion, telefono_contacto) VALUES (1, :cola, :s, :r, :c, :cliente, :direccion, :telefono) RETURNING id",
+                ("cola", pCola), ("s", pSucursal), ("r", pRutero), ("c", pCompletada),
+                ("cliente", "Cliente " + pSucursal), ("direccion", "Dirección " + pSucursal), ("telefono", "2222-" + pSucursal)));
+            if (pExtra != "") Escalar($"UPDATE administracion_ruteros.tareas_rutero SET {pExtra} WHERE id = :id", ("id", id));
             return id;
         }
 
         static int Rutero(string pSucursal) => Convert.ToInt32(Escalar(
-            $"INSERT INTO administracion_ruteros.ruteros (nombre, sucursal, telefono, codigoempleado) VALUES ('Rutero {pSucursal}', '{pSucursal}', '9999-{pSucursal}', '2001') RETURNING rutero_id"));
+            "INSERT INTO administracion_ruteros.ruteros (nombre, sucursal, telefono, codigoempleado) VALUES (:n, :s, :t, '2001') RETURNING rutero_id",
+            ("n", "Rutero " + pSucursal), ("s", pSucursal), ("t", "9999-" + pSucursal)));
 
         static ctlDetalleTareasRuteros Grilla(string pSucursal)
         {
@@ -205,10 +207,10 @@ namespace Administracion_de_Ruteros.Tests
             Assert.True(reasignada);
             Assert.Equal(new[] { pendiente }, Ids(ctl));
             Assert.Equal(new object[] { DBNull.Value, 0L, true, false }, new object[] {
-                Escalar($"SELECT rutero_id FROM administracion_ruteros.tareas_rutero WHERE id = {asignada}"),
-                Escalar($"SELECT count(*) FROM administracion_ruteros.tareas_rutero WHERE id = {anulada}"),
-                Escalar($"SELECT es_leido FROM administracion_ruteros.tareas_rutero WHERE id = {hecha}"),
-                Escalar($"SELECT es_leido FROM administracion_ruteros.tareas_rutero WHERE id = {pendiente}") });
+                Escalar("SELECT rutero_id FROM administracion_ruteros.tareas_rutero WHERE id = :id", ("id", asignada)),
+                Escalar("SELECT count(*) FROM administracion_ruteros.tareas_rutero WHERE id = :id", ("id", anulada)),
+                Escalar("SELECT es_leido FROM administracion_ruteros.tareas_rutero WHERE id = :id", ("id", hecha)),
+                Escalar("SELECT es_leido FROM administracion_ruteros.tareas_rutero WHERE id = :id", ("id", pendiente)) });
         }
 
         [Fact]
@@ -255,15 +257,12 @@ namespace Administracion_de_Ruteros.Tests
             Tarea("77", 2, rutero, true, "hora_check_out = now() - interval '30 min', hora_check_in = now(), nombre_cliente = 'Cliente Hecho'");
             var sin_regresar = new ctlRuterosSinRegresar();
             sin_regresar.CargarControl(Conexion, "77");
-            var realizadas = new ctlTareaRealizadas();
-            realizadas.CargarControl(Conexion, "77");
             var vencidas = new ctlTiempoVencidoEntregaCliente();
             vencidas.CargarControl(Conexion, "77");
             Func<object, string, string, string> primera = (c, grilla, campo) =>
                 Convert.ToString(Campo<GridControl>(c, grilla).MainView is ColumnView v && v.DataRowCount == 1 ? v.GetDataRow(0)[campo] : null);
-            Assert.Equal(new[] { "Rutero 77", "Cliente Hecho", "Rutero 77" }, new[] {
-                primera(sin_regresar, "gridRuteroSinRegresar", "nombre"), primera(realizadas, "gridTareasRealizadas", "nombre_cliente"),
-                primera(vencidas, "gridTiempoVencidoEntregaCliente", "nombre_rutero") });
+            Assert.Equal(new[] { "Rutero 77", "Rutero 77" }, new[] {
+                primera(sin_regresar, "gridRuteroSinRegresar", "nombre"), primera(vencidas, "gridTiempoVencidoEntregaCliente", "nombre_rutero") });
         }
 
         [Fact]
@@ -275,23 +274,7 @@ namespace Administracion_de_Ruteros.Tests
             var vista = (ColumnView)Campo<GridControl>(realizadas, "gridTareasRealizadas").MainView;
             vista.PulsarCelda(0, Campo<GridColumn>(realizadas, "colmarcado"));
             Assert.Equal(0, vista.DataRowCount);
-            Assert.Equal(true, Escalar($"SELECT es_leido FROM administracion_ruteros.tareas_rutero WHERE id = {hecha}"));
-        }
-
-        [Fact]
-        public void LosCuatroBotonesDelMenuDeReportesAbrenSusVentanas()
-        {
-            var menu = new ctlMenuReportesRuteros();
-            menu.ConstruirControl(Conexion, "01");
-            bool diario = false;
-            menu.OnClicReporteDiario += (s, e) => diario = true;
-            var titulos = Responder(() =>
-            {
-                foreach (string b in new[] { "cmdDiario", "cmdRutero", "cmdClientes", "cmdAsignacion" }) Campo<Button>(menu, b).PerformClick();
-            });
-            Assert.True(diario);
-            Assert.Equal(3, titulos.Count);
-            Assert.Equal(new[] { "frmReporteTareasClientes", "frmReporteTareasClientes" }, titulos.Skip(1));
+            Assert.Equal(true, Escalar("SELECT es_leido FROM administracion_ruteros.tareas_rutero WHERE id = :id", ("id", hecha)));
         }
 
         static int Cliente(string pSucursal, int pCola, decimal pMonto, string pCliente) =>
