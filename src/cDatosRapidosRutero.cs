@@ -516,8 +516,7 @@ namespace Administracion_de_Ruteros
         }
 
         /// <summary>
-        /// Subscribers receive the card as sender from most handlers. The return-time label and the
-        /// finished-lunch icon pass themselves instead.
+        /// Subscribers receive the card as sender from every handler.
         /// </summary>
         public void CargarEdicioTareas(object sender, EventArgs e)
         {

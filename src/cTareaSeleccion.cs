@@ -4,6 +4,7 @@ using Galnelin.Core.Users_Login;
 using Core.Clases;
 using Core.Clases.CajaDialogo;
 using Devart.Data.PostgreSql;
+using GrapeCity.ActiveReports.Extensibility.Barcode;
 using System;
 using System.Linq;
 using System.Windows.Forms;

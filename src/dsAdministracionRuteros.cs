@@ -1,4 +1,3 @@
-using System;
 using System.Data;
 
 namespace Administracion_de_Ruteros
@@ -42,23 +41,14 @@ namespace Administracion_de_Ruteros
 
         Tabla Agregar(string pNombre, string pColumnas)
         {
-            Tabla t = new Tabla(pNombre);
-            foreach (string c in pColumnas.Split(' '))
-            {
-                string[] p = c.Split(':');
-                Type tipo = p[1] == "i" ? typeof(int) : p[1] == "b" ? typeof(bool) : p[1] == "d" ? typeof(DateTime)
-                          : p[1] == "t" ? typeof(TimeSpan) : typeof(string);
-                t.Columns.Add(p[0], tipo);
-            }
+            Tabla t = new Tabla(pNombre, pColumnas);
             Tables.Add(t);
             return t;
         }
 
-        public class Tabla : DataTable
+        public class Tabla : V2.DataSets.TablaTipada<DataRow>
         {
-            public Tabla(string pNombre) : base(pNombre) { }
-
-            public int Count { get { return Rows.Count; } }
+            public Tabla(string pNombre, string pColumnas) : base(pNombre, pColumnas, null) { }
         }
     }
 }

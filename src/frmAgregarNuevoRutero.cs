@@ -10,12 +10,9 @@ namespace Administracion_de_Ruteros
     /// </summary>
     public partial class frmAgregarNuevoRutero : Form
     {
-        PgSqlConnection psConnection;
-
         public frmAgregarNuevoRutero( PgSqlConnection pConnection, string pSucursal )
         {
             InitializeComponent();
-            psConnection     = pConnection;
             txtSucursal.Text = pSucursal;
         }
 

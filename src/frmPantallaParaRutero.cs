@@ -13,14 +13,12 @@ namespace Administracion_de_Ruteros
     public partial class frmPantallaParaRutero : Form
     {
         PgSqlConnection psConnection;
-        UsersLogin UserActual;
         string sSucursal;
 
         public frmPantallaParaRutero(PgSqlConnection pConnection, UsersLogin pUserActual, string pSucursal, DateTime pFecha)
         {
             InitializeComponent();
             psConnection = pConnection;
-            UserActual = pUserActual;
             sSucursal = pSucursal;
             lblTitulo.Text = "Ruteros de la sucursal " + pSucursal + " - " + pFecha.ToString("dd/MM/yyyy");
             cBarraRuterosDisponibles1.PPsConnection = psConnection;

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace Administracion_de_Ruteros
 {
     /// <summary>
-    /// La ventana principal del ERP: un contenedor MDI con la casilla ckBloqueoUser, que pausa la
-    /// recarga del monitor. Abre como hija, maximizada, la ventana que recibe.
+    /// Sustituto de la ventana principal del ERP (no se reconstruye): un contenedor MDI con la casilla
+    /// ckBloqueoUser, que pausa la recarga del monitor. Abre como hija, maximizada, la ventana que recibe.
     /// </summary>
     public partial class frmPrincipal : Form
     {

@@ -6,6 +6,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Galnelin.Core;
 using System.Linq;
+using DevExpress.XtraEditors;
 using System.Data;
 using System.Net.Mail;
 using Core.Clases;

@@ -10,14 +10,9 @@ namespace Administracion_de_Ruteros.MapaTalleres
     /// </summary>
     public partial class frmDetectarCoordenadasEnMapaTaller : Form
     {
-        PgSqlConnection psConnection;
-        string sSucursal;
-
         public frmDetectarCoordenadasEnMapaTaller(string pNombreTaller, double pLatitud, double pLongitud, PgSqlConnection pConnection, string pSucursal)
         {
             InitializeComponent();
-            psConnection = pConnection;
-            sSucursal = pSucursal;
             lblTaller.Text = string.Format("{0}    Latitud: {1:0.000000}    Longitud: {2:0.000000}", pNombreTaller, pLatitud, pLongitud);
             cMapa1.Agregar(pNombreTaller, pLatitud, pLongitud);
         }

@@ -10,12 +10,9 @@ namespace Administracion_de_Ruteros.Reporte
     /// </summary>
     public partial class rpt_tareas_asignadasA_Rutero : GrapeCity.ActiveReports.SectionReport
     {
-        PgSqlConnection psConnection;
-
         public rpt_tareas_asignadasA_Rutero(string pNombreRutero, DateTime pFechaHora, DataTable pTareas, PgSqlConnection pConnection)
         {
             InitializeComponent();
-            psConnection = pConnection;
             lblRutero.Text = pNombreRutero;
             lblFechaHora.Text = pFechaHora.ToString("dd/MM/yyyy hh:mm:ss tt");
             lblTotal.Text = pTareas.Rows.Count.ToString() + " Tareas";

@@ -21,8 +21,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ChangingEventArgs : CancelEventArgs
     {
-        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
-        public object OldValue { get; }
+        public ChangingEventArgs(object oldValue, object newValue) { NewValue = newValue; }
         public object NewValue { get; set; }
     }
 

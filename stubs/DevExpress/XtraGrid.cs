@@ -288,7 +288,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public AppearanceObject VertLine { get; } = new AppearanceObject();
         public AppearanceObject RowSeparator { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
         public AppearanceObject ViewCaption { get; } = new AppearanceObject();
         public AppearanceObject FooterPanel { get; } = new AppearanceObject();
         public AppearanceObject GroupFooter { get; } = new AppearanceObject();

@@ -18,7 +18,6 @@ namespace Devart.Data.PostgreSql
         internal NpgsqlTransaction Transaction; // the open transaction every command on this connection joins
         NpgsqlConnectionStringBuilder datos = new NpgsqlConnectionStringBuilder();
 
-        public PgSqlConnection() { }
         public PgSqlConnection(string connectionString) { ConnectionString = connectionString; }
 
         public string ConnectionString

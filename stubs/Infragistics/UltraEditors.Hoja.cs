@@ -9,11 +9,7 @@ namespace Infragistics.Win.Misc
 {
     public delegate void TileStateChangedEventHandler(object sender, TileStateChangedEventArgs e);
 
-    public class TileStateChangedEventArgs : EventArgs
-    {
-        public TileStateChangedEventArgs(UltraTile tile) { Tile = tile; }
-        public UltraTile Tile { get; }
-    }
+    public class TileStateChangedEventArgs : EventArgs { }
 
     public partial class UltraTilePanel
     {

@@ -10,7 +10,6 @@ namespace Planillass.Clases
     {
         PgSqlConnection psConnection;
 
-        public string Codigoempleado { get; private set; }
         public string Primernombre { get; private set; }
         public string Primerapellido { get; private set; }
 
@@ -28,7 +27,6 @@ namespace Planillass.Clases
             pComm.Parameters.Add("p_codigo_empleado", PgSqlType.VarChar).Value = pCodigoEmpleado;
             PgSqlDataReader dr = pComm.ExecuteReader();
             if (!dr.Read()) return false;
-            Codigoempleado = dr.GetString(0);
             Primernombre = dr.GetString(1);
             Primerapellido = dr.GetString(2);
             return true;

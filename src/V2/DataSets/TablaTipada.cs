@@ -7,9 +7,9 @@ using System.Linq;
 namespace Administracion_de_Ruteros.V2.DataSets
 {
     /// <summary>
-    /// Tabla de los DataSets tipados de V2: sus columnas salen de una lista "nombre:tipo" (i int, b bool,
-    /// d fecha, m decimal, o imagen u objeto, s texto) y sus filas son del tipo TFila (las crea pCrear, o
-    /// DataRow cuando es null).
+    /// Tabla de los DataSets tipados de V2 y de dsAdministracionRuteros: sus columnas salen de una lista
+    /// "nombre:tipo" (i int, b bool, d fecha, t intervalo, m decimal, o imagen u objeto, s texto) y sus filas
+    /// son del tipo TFila (las crea pCrear, o DataRow cuando es null).
     /// </summary>
     public class TablaTipada<TFila> : DataTable, IEnumerable<TFila> where TFila : DataRow
     {
@@ -22,7 +22,7 @@ namespace Administracion_de_Ruteros.V2.DataSets
             {
                 string[] p = c.Split(':');
                 Columns.Add(p[0], p[1] == "i" ? typeof(int) : p[1] == "b" ? typeof(bool) : p[1] == "d" ? typeof(DateTime)
-                                : p[1] == "m" ? typeof(decimal) : p[1] == "o" ? typeof(object) : typeof(string));
+                                : p[1] == "t" ? typeof(TimeSpan) : p[1] == "m" ? typeof(decimal) : p[1] == "o" ? typeof(object) : typeof(string));
             }
         }
 
