@@ -127,6 +127,11 @@ RETURNS varchar AS $$
     SELECT comentario_demora FROM administracion_ruteros.tareas_rutero WHERE id = p_tarea_id;
 $$ LANGUAGE sql;
 
+CREATE FUNCTION administracion_ruteros.ft_registrar_comentario_demora(p_tarea_id integer, p_comentario varchar)
+RETURNS integer AS $$
+    UPDATE administracion_ruteros.tareas_rutero SET comentario_demora = p_comentario WHERE id = p_tarea_id RETURNING id;
+$$ LANGUAGE sql;
+
 -- Ruteros que salieron y no han vuelto: su primera salida abierta y el tiempo que llevan fuera.
 CREATE FUNCTION administracion_ruteros.ft_consultar_ruteros_sin_regresar_v2(p_sucursal varchar)
 RETURNS TABLE (nombre varchar, telefono varchar, hora_salida timestamp, tiempo text) AS $$

@@ -62,6 +62,17 @@ RETURNS TABLE (nombre_cliente varchar, direccion varchar, telefono_contacto varc
       FROM administracion_ruteros.tareas_rutero WHERE id = p_tarea_id;
 $$ LANGUAGE sql;
 
+CREATE FUNCTION administracion_ruteros.ft_actualizar_detalle_tarea_ventas_mostrador(p_tarea_id integer, p_nombre_cliente varchar,
+                                                                                    p_direccion varchar, p_telefono_contacto varchar,
+                                                                                    p_nombre_contacto varchar)
+RETURNS integer AS $$
+    UPDATE administracion_ruteros.tareas_rutero
+       SET nombre_cliente = p_nombre_cliente, direccion = p_direccion, telefono_contacto = p_telefono_contacto,
+           nombre_contacto = p_nombre_contacto
+     WHERE id = p_tarea_id
+    RETURNING id;
+$$ LANGUAGE sql;
+
 -- Marcas de reloj del rutero (ctlRutero): las mismas reglas que las funciones que leen las tarjetas de
 -- cDatosRapidosRutero (db/03_selectores.sql), bajo los nombres que usa el tablero V2.
 CREATE FUNCTION administracion_ruteros.ft_devuelve_numero_de_marcas_ruterov2(p_codigo_empleado varchar)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Resources;
@@ -312,6 +313,162 @@ namespace Administracion_de_Ruteros.Tests
                 Assert.Equal(new[] { a, b }, Ids(p));
             }
         }
+
+        [Fact]
+        public void LaAlertaDeRequisicionMuestraLaRequisicionDeLaTareaYSuBotonCerrarLaEsconde()
+        {
+            int t = Tarea("V12A", 2, pExtra: "tipo_documento = 1, requisicion_num = 1201");
+            Escalar("INSERT INTO administracion_ruteros.requisiciones (numero, sucursal) VALUES (:n, :s)", ("n", 1201), ("s", "V12A"));
+            Escalar("INSERT INTO administracion_ruteros.requisiciones_detalle (numero, sucursal, producto, descripcion, cantidad) VALUES (:n, :s, 'P-1', 'Papel', 3)",
+                ("n", 1201), ("s", "V12A"));
+            using (var f = Abrir("V12A"))
+            {
+                ctlPrincipal p = Tablero(f);
+                Pulsar(p, t, "colimg_req");
+                Assert.True(Abierta(p, "popupRequisiciones"));
+                Control requisicion = Campo<Control>(p, "ctl_requisiciones1");
+                Assert.Equal("Requisición No. 1201", Texto(requisicion, "lblTitulo"));
+                Assert.Equal("Papel", Campo<DataGridView>(requisicion, "dgvDetalle").Rows[0].Cells["descripcion"].Value);
+                Campo<Button>(requisicion, "btnCerrar").PerformClick();
+                Assert.False(Abierta(p, "popupRequisiciones"));
+            }
+        }
+
+        [Fact]
+        public void ElComentarioDeDemoraSeMuestraRegistrarGuardaElEscritoYCerrarEsconde()
+        {
+            int t = Tarea("V12B", 6, pExtra: "fecha_posteo = now() - interval '2 hours'");
+            using (var f = Abrir("V12B"))
+            {
+                ctlPrincipal p = Tablero(f);
+                Pulsar(p, t, "colcomentario_demora");
+                Assert.True(Abierta(p, "popupComentariosDemora"));
+                Assert.Equal(new[] { t.ToString(), "" }, new[] { "txtTareaId_PopupComentarioDemora", "txtComentarioDemora" }.Select(c => Texto(p, c)));
+                Assert.False(Campo<PictureBox>(p, "imgComentarioPosteado").Visible);
+                Campo<Button>(p, "cmdRegistrarComentario").PerformClick();
+                Assert.Equal(DBNull.Value, Escalar("SELECT administracion_ruteros.ft_consultar_comentarios_demora(:id)", ("id", t)));
+                Campo<Control>(p, "txtComentarioDemora").Text = "Sin producto";
+                Campo<Button>(p, "cmdRegistrarComentario").PerformClick();
+                Assert.Equal("Sin producto", Escalar("SELECT administracion_ruteros.ft_consultar_comentarios_demora(:id)", ("id", t)));
+                Clic(Campo<PictureEdit>(p, "cmdCerrarPopupComentarioDemora"));
+                Assert.False(Abierta(p, "popupComentariosDemora"));
+                Pulsar(p, t, "colcomentario_demora");
+                Assert.Equal("Sin producto", Texto(p, "txtComentarioDemora"));
+                Assert.True(Campo<PictureBox>(p, "imgComentarioPosteado").Visible);
+            }
+        }
+
+        [Fact]
+        public void ActualizarGuardaLosDatosDeContactoEditadosYLaGrillaLosMuestra()
+        {
+            int t = Tarea("V12C", 6, pExtra: "nombre_contacto = 'Rosa'");
+            using (var f = Abrir("V12C"))
+            {
+                ctlPrincipal p = Tablero(f);
+                Pulsar(p, t, "colEditar");
+                Campo<Control>(p, "popupActualizarDatostxtTelefono").Text = "3333-1212";
+                Campo<Control>(p, "popupActualizarDatostxtContacto").Text = "Ana";
+                Campo<Button>(p, "cmdActualizarDatos").PerformClick();
+                Assert.Equal("Cliente V12C|Dirección V12C|3333-1212|Ana", Escalar(@"SELECT concat_ws('|', nombre_cliente, direccion, telefono_contacto, nombre_contacto)
+                    FROM administracion_ruteros.ft_consultar_detalle_tarea_ventas_mostrador(:id)", ("id", t)));
+                Assert.Equal("3333-1212", Fila(p, t)["telefono_contacto"]);
+            }
+        }
+
+        [Fact]
+        public void LaGrillaSeRecargaSolaConLoQueCambioEnLaBase()
+        {
+            int t = Tarea("V12D", 2);
+            using (var f = Abrir("V12D"))
+            {
+                ctlPrincipal p = Tablero(f);
+                Timer reloj = Campo<Timer>(Grilla(p), "tmrRefrescaData");
+                Assert.True(reloj.Enabled);
+                Escalar("UPDATE administracion_ruteros.tareas_rutero SET nombre_cliente = 'Cliente Nuevo' WHERE id = :id", ("id", t));
+                Llamar(reloj, "OnTick", EventArgs.Empty);
+                Assert.Equal("Cliente Nuevo", Fila(p, t)["nombre_cliente"]);
+            }
+        }
+
+        [Fact]
+        public void VerTodosTrasElConteoDeTallerMuestraTodasLasTareas()
+        {
+            int r1 = Rutero("V12E"), libre = Tarea("V12E", 7), asignada = Tarea("V12E", 7, r1), otra = Tarea("V12E", 2, r1);
+            using (var f = Abrir("V12E"))
+            {
+                ctlPrincipal p = Tablero(f);
+                var verTodos = Campo<ctlFusibleFiltrosTareas>(Grilla(p), "fusible_VerTodos");
+                foreach (Control parte in new Control[] { Campo<PictureEdit>(verTodos, "pic_circulo"), Campo<LabelControl>(verTodos, "lblNombreFusible") })
+                {
+                    Clic(Campo<Label>(Campo<ctlFusibleFiltrosTareas>(Grilla(p), "fusible_Taller"), "lblValor"));
+                    Assert.Equal(new[] { libre }, Ids(p));
+                    Clic(parte);
+                    Assert.Equal(new[] { libre, asignada, otra }, Ids(p));
+                }
+            }
+        }
+
+        [Fact]
+        public void ElPrimerClicEnUnMosaicoTrasElConteoDeCallCenterMuestraLasTareasDelRutero()
+        {
+            int r1 = Rutero("V12F"), a = Tarea("V12F", 2, r1), b = Tarea("V12F", 6, r1), libre = Tarea("V12F", 2);
+            using (var f = Abrir("V12F"))
+            {
+                ctlPrincipal p = Tablero(f);
+                Pulsar(p, libre, "colnombre_cliente");
+                Clic(Campo<Label>(Campo<ctlFusibleFiltrosTareas>(Grilla(p), "fusible_CallCenter"), "lblValor"));
+                Assert.Equal(new[] { libre }, Ids(p));
+                ClicRutero(p, r1);
+                Assert.Equal(new[] { a, b }, Ids(p));
+            }
+        }
+
+        [Fact]
+        public void LasAlertasDelEncabezadoSeCuentanDeNuevoAlRefrescarLosMosaicos()
+        {
+            int r1 = Rutero("V12G"), r2 = Rutero("V12G");
+            Tarea("V12G", 2, r1, pExtra: "hora_check_out = now() - interval '2 hours'");
+            using (var f = Abrir("V12G"))
+            {
+                ctlPrincipal p = Tablero(f);
+                var alertas = new[] { "fusRuterosSinRegresar", "fusTiempoVencidoEntregaCliente" }.Select(n => Campo<ctlFusibleAlertas>(Encabezado(p), n)).ToList();
+                Assert.Equal(new[] { 1, 1 }, alertas.Select(a => a.Pro_Valor));
+                Tarea("V12G", 2, r2, pExtra: "hora_check_out = now() - interval '2 hours'");
+                Llamar(Campo<Timer>(p, "timerRutero"), "OnTick", EventArgs.Empty);
+                Assert.Equal(new[] { 2, 2 }, alertas.Select(a => a.Pro_Valor));
+            }
+        }
+
+        [Fact]
+        public void ExportarElReporteDeClientesEscribeElArchivoYElProgramaSigueAbierto()
+        {
+            Rutero("V12H");
+            string ruta = Path.Combine(Path.GetTempPath(), "clientes_" + Guid.NewGuid().ToString("N"));
+            using (var f = Abrir("V12H"))
+            {
+                ctlPrincipal p = Tablero(f);
+                Clic(Campo<Button>(Encabezado(p), "cmdReportes"));
+                List<string> avisos = null;
+                bool reporteAbierto = false;
+                Responder(() => Clic(Campo<Button>(Campo<ctlMenuReportesRuteros>(p, "ctlMenuReportesRuteros1"), "cmdClientes")), reporte =>
+                {
+                    avisos = Responder(() => ((Button)reporte.Controls.Find("cmdExportar", true)[0]).PerformClick(), r => { }, Guardar(ruta));
+                    reporteAbierto = reporte.Visible;
+                    reporte.Close();
+                });
+                Assert.True(File.Exists(ruta + ".xlsx"));
+                Assert.Equal(new[] { "frmReporteTareasClientes", "Save As", "Error: ¡Se exportó " + ruta + ".xlsx, pero no se pudo abrir!" }, avisos.Select(a => a.Split('\n')[0]));
+                Assert.True(reporteAbierto && f.Visible);
+            }
+        }
+
+        /// <summary>Escribe la ruta en el nombre del diálogo Guardar como de Mono y pulsa Save.</summary>
+        static Action<Form> Guardar(string pRuta) => d =>
+        {
+            Label nombre = d.Controls.OfType<Label>().First(l => l.Text == "File name:");
+            d.Controls.OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - nombre.Top)).First().Text = pRuta;
+            d.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+        };
 
         /// <summary>Corre pAccion con imágenes de recursos que llevan su nombre en Tag (los marcadores son todos iguales).</summary>
         static void ConImagenesConNombre(Action pAccion)

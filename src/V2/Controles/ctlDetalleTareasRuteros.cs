@@ -177,7 +177,7 @@ namespace Administracion_de_Ruteros.V2.Controles
         /// <summary>
         /// Must be called before anything else, since every method uses Pro_Conexion. It loads with
         /// VER_TODOS and NINGUNO, then reads the timer interval, which also starts the count
-        /// polling.
+        /// polling and the grid refresh.
         /// </summary>
         public void ConstruirControl(PgSqlConnection pConexion, string pSucursal, UsersLogin pUsuario)
         {
@@ -581,6 +581,7 @@ namespace Administracion_de_Ruteros.V2.Controles
                     tmrEjecucionFusibleFiltro.Interval = rd_configuracion.GetInt32("tiempo_milisegundos");
                     tmrRefrescaData.Interval = rd_configuracion.GetInt32("tiempo_milisegundos");
                     tmrEjecucionFusibleFiltro.Start();
+                    tmrRefrescaData.Start();
                 }
                 // Closed before returning because the shared connection serves every other
                 // command.
@@ -727,6 +728,7 @@ namespace Administracion_de_Ruteros.V2.Controles
             this.Cursor = Cursors.WaitCursor;
             RefrescarIndicadorColorFusibles();
             Pro_Filtro_Tareas = FILTROS_PARA_TAREAS.VER_TODOS;
+            FiltroCondicional = FILTRO_CONDICIONAL_TAREAS.NINGUNO;
             fusible_VerTodos.Pro_EsEspecial = true;
             if (OnCargaDatos != null) OnCargaDatos(new object(), new EventArgs());
 
@@ -1127,6 +1129,7 @@ namespace Administracion_de_Ruteros.V2.Controles
             this.Cursor = Cursors.WaitCursor;
             RefrescarIndicadorColorFusibles();
             Pro_Filtro_Tareas = FILTROS_PARA_TAREAS.VER_TODOS;
+            FiltroCondicional = FILTRO_CONDICIONAL_TAREAS.NINGUNO;
             fusible_VerTodos.Pro_EsEspecial = true; 
             if (OnCargaDatos != null) OnCargaDatos(new object(), new EventArgs());
 

@@ -241,6 +241,8 @@ namespace Administracion_de_Ruteros.V2.Controles
             this.ctlDetalleTareasRuteros1.OnSelecciona_ConfirmacionEntrega += new Administracion_de_Ruteros.V2.Controles.ctlDetalleTareasRuteros.confirmacion_entrega(this.ctlDetalleTareasRuteros1_OnSelecciona_ConfirmacionEntrega);
             this.ctlDetalleTareasRuteros1.OnSelecciona_InformacionAdicional += new Administracion_de_Ruteros.V2.Controles.ctlDetalleTareasRuteros.informacion_adicional(this.ctlDetalleTareasRuteros1_OnSelecciona_InformacionAdicional);
             this.ctlDetalleTareasRuteros1.EnviaInformacionAdicional += new System.EventHandler(this.ctlDetalleTareasRuteros1_EnviaInformacionAdicional);
+            this.ctlDetalleTareasRuteros1.AlertaRequsicionEnFactura += new System.EventHandler(this.ctlDetalleTareasRuteros1_AlertaRequsicionEnFactura);
+            this.ctlDetalleTareasRuteros1.OnclickComentariosDemora += new System.EventHandler(this.ctlDetalleTareasRuteros1_OnclickComentariosDemora);
             // 
             // timerRutero
             // 
@@ -678,6 +680,7 @@ namespace Administracion_de_Ruteros.V2.Controles
             // 
             this.ctl_requisiciones1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ctl_requisiciones1.Name = "ctl_requisiciones1";
+            this.ctl_requisiciones1.cerrar_fly += new System.EventHandler(this.ctl_requisiciones1_cerrar_fly);
             // 
             // popupActualizarDatos
             // 
@@ -766,6 +769,7 @@ namespace Administracion_de_Ruteros.V2.Controles
             this.cmdActualizarDatos.Name = "cmdActualizarDatos";
             this.cmdActualizarDatos.Size = new System.Drawing.Size(120, 35);
             this.cmdActualizarDatos.Text = "ACTUALIZAR";
+            this.cmdActualizarDatos.Click += new System.EventHandler(this.cmdActualizarDatos_Click);
             this.picActualizado.Image = global::Administracion_de_Ruteros.Properties.Resources.success;
             this.picActualizado.Location = new System.Drawing.Point(240, 170);
             this.picActualizado.Name = "picActualizado";
@@ -860,6 +864,7 @@ namespace Administracion_de_Ruteros.V2.Controles
             this.cmdCerrarPopupComentarioDemora.EditValue = global::Administracion_de_Ruteros.Properties.Resources.cerrar;
             this.cmdCerrarPopupComentarioDemora.Name = "cmdCerrarPopupComentarioDemora";
             this.cmdCerrarPopupComentarioDemora.Size = new System.Drawing.Size(30, 30);
+            this.cmdCerrarPopupComentarioDemora.Click += new System.EventHandler(this.cmdCerrarPopup_Click);
             // 
             // txtTareaId_PopupComentarioDemora, pictureBox6, txtComentarioDemora
             // 
@@ -881,6 +886,7 @@ namespace Administracion_de_Ruteros.V2.Controles
             this.cmdRegistrarComentario.Name = "cmdRegistrarComentario";
             this.cmdRegistrarComentario.Size = new System.Drawing.Size(120, 35);
             this.cmdRegistrarComentario.Text = "REGISTRAR";
+            this.cmdRegistrarComentario.Click += new System.EventHandler(this.cmdRegistrarComentario_Click);
             this.imgComentarioPosteado.Image = global::Administracion_de_Ruteros.Properties.Resources.success;
             this.imgComentarioPosteado.Location = new System.Drawing.Point(240, 150);
             this.imgComentarioPosteado.Name = "imgComentarioPosteado";

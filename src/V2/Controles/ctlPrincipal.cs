@@ -205,7 +205,6 @@ namespace Administracion_de_Ruteros.V2.Controles
             Pro_Sucursal = pSucursal;
 
             ctlDetalleTareasRuteros1.ConstruirControl(Pro_Conexion, Pro_Sucursal, pUsuario);
-            ctlEncabezado1.CargarControl(Pro_Conexion, Pro_Sucursal, pUsuario);
             ctlMenuReportesRuteros1.ConstruirControl(Pro_Conexion, Pro_Sucursal);
 
             // Se realiza la limpieza de Search Box
@@ -271,11 +270,44 @@ namespace Administracion_de_Ruteros.V2.Controles
                 reader.Close();
                 comando.Dispose();
 
+                picActualizado.Visible = false;
                 popupActualizarDatos.ShowPopup();
             }
             catch (Exception)
             {
 
+            }
+        }
+
+        /// <summary>
+        /// Guarda los cuatro datos de contacto editados de la tarea Pro_TareaId y recarga la grilla.
+        /// </summary>
+        private void cmdActualizarDatos_Click(object sender, EventArgs e)
+        {
+            if (Pro_Conexion.State != ConnectionState.Open)
+                Pro_Conexion.Open();
+            try
+            {
+                Pro_Nombre = popupActualizarDatostxtCliente.Text;
+                Pro_Direccion = popupActualizarDatostxtDireccion.Text;
+                Pro_Telefono = popupActualizarDatostxtTelefono.Text;
+                Pro_Contacto = popupActualizarDatostxtContacto.Text;
+                PgSqlCommand comando = new PgSqlCommand(@"select * from administracion_ruteros.ft_actualizar_detalle_tarea_ventas_mostrador(:p_tarea_id,
+                                                            :p_nombre_cliente, :p_direccion, :p_telefono_contacto, :p_nombre_contacto);", Pro_Conexion);
+                comando.Parameters.Add("p_tarea_id", PgSqlType.Int).Value = Pro_TareaId;
+                comando.Parameters.Add("p_nombre_cliente", PgSqlType.VarChar).Value = Pro_Nombre;
+                comando.Parameters.Add("p_direccion", PgSqlType.VarChar).Value = Pro_Direccion;
+                comando.Parameters.Add("p_telefono_contacto", PgSqlType.VarChar).Value = Pro_Telefono;
+                comando.Parameters.Add("p_nombre_contacto", PgSqlType.VarChar).Value = Pro_Contacto;
+                comando.ExecuteNonQuery();
+                comando.Dispose();
+
+                picActualizado.Visible = true;
+                ctlDetalleTareasRuteros1.CargarDatos();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Algo salió mal al actualizar los datos de contacto " + ex.Message, "GALNELIN");
             }
         }
 
@@ -556,6 +588,9 @@ namespace Administracion_de_Ruteros.V2.Controles
 
             ClickOnFusible = 0;
 
+            // Las alertas del encabezado se cuentan de nuevo con cada recarga de los mosaicos.
+            ctlEncabezado1.CargarControl(Pro_Conexion, Pro_Sucursal, ctlDetalleTareasRuteros1.Pro_Usuario);
+
             dsRuteros1.dtRuteros.Clear();
             try
             {
@@ -734,24 +769,21 @@ namespace Administracion_de_Ruteros.V2.Controles
             }
             else // cargar la informacion del rutero        
             {
+                // With no header filter, the previous queue filter is reset before the load, so
+                // the grid shows all of the courier's tasks.
+                if (ClickOnFusible == 0)//si no se ha seleccionado el fusible.
+                {
+                    ctlDetalleTareasRuteros1.FiltroCondicional = ctlDetalleTareasRuteros.FILTRO_CONDICIONAL_TAREAS.NADA;
+                    ctlDetalleTareasRuteros1.Pro_Filtro_Tareas = ctlDetalleTareasRuteros.FILTROS_PARA_TAREAS.VENCIDO_ENTREGA_CLIENTE;
+                }
                 ctlDetalleTareasRuteros1.Pro_FiltroRutero = vControlClickiado.RuteroID;
                 ctlDetalleTareasRuteros1.CargarDatos();  //Llama a un procedimiento y Carga los datos en un DataAdapter
             }
 
 
             // When the late-delivery filter is active, the courier's overdue tasks are reloaded at
-            // once; with no filter, assignment mode 3 leaves the grid filters unchanged.
-            if (ClickOnFusible == 0)//si no se ha seleccionado el fusible.
-            {
-                //evalua el Modo de asignación
-                if (ctlDetalleTareasRuteros1.Pro_Asignacion != 3)
-                {
-                    ctlDetalleTareasRuteros1.FiltroCondicional = ctlDetalleTareasRuteros.FILTRO_CONDICIONAL_TAREAS.NADA;
-                    ctlDetalleTareasRuteros1.Pro_FiltroRutero = vControlClickiado.RuteroID;
-                    ctlDetalleTareasRuteros1.Pro_Filtro_Tareas = ctlDetalleTareasRuteros.FILTROS_PARA_TAREAS.VENCIDO_ENTREGA_CLIENTE;
-                }
-            }
-            else if (ClickOnFusible == 1)// si se ha seleccionado del tiempo vencido.
+            // once.
+            if (ClickOnFusible == 1)// si se ha seleccionado del tiempo vencido.
             {
                 ctlDetalleTareasRuteros1.Pro_FiltroRutero = vControlClickiado.RuteroID;
                 ctlDetalleTareasRuteros1.FiltroCondicional = ctlDetalleTareasRuteros.FILTRO_CONDICIONAL_TAREAS.TIEMPO_VENCIDO_ENTREGA_CLIENTE;
@@ -911,6 +943,54 @@ namespace Administracion_de_Ruteros.V2.Controles
             DateTime salida = (DateTime)datos[6], entrega = (DateTime)datos[5];
             ctlDetalleTareasRuteros1_OnSelecciona_ConfirmacionEntrega(new object[] { datos[0], datos[1], datos[2], datos[3],
                 salida.ToString("hh:mm tt"), entrega.ToString("hh:mm tt"), (entrega - salida).ToString(@"hh\:mm") });
+        }
+
+        /// <summary>
+        /// El sender es el id de la tarea: la ventana de requisiciones muestra la requisición que lleva.
+        /// </summary>
+        private void ctlDetalleTareasRuteros1_AlertaRequsicionEnFactura(object sender, EventArgs e)
+        {
+            popupRequisiciones.ShowPopup();
+            ctl_requisiciones1.constructor_ctl_requision(Pro_Conexion, (int)sender, Pro_Sucursal);
+        }
+
+        private void ctl_requisiciones1_cerrar_fly(object sender, EventArgs e)
+        {
+            popupRequisiciones.HidePopup();
+        }
+
+        /// <summary>
+        /// El sender es object[2]: el comentario guardado y el id de la tarea.
+        /// </summary>
+        private void ctlDetalleTareasRuteros1_OnclickComentariosDemora(object sender, EventArgs e)
+        {
+            object[] datos = (object[])sender;
+            txtComentarioDemora.Text = datos[0].ToString();
+            txtTareaId_PopupComentarioDemora.Text = datos[1].ToString();
+            imgComentarioPosteado.Visible = txtComentarioDemora.Text != "";
+            popupComentariosDemora.ShowPopup();
+        }
+
+        /// <summary>
+        /// Guarda el comentario escrito para la tarea de la ventana; uno vacío no se guarda.
+        /// </summary>
+        private void cmdRegistrarComentario_Click(object sender, EventArgs e)
+        {
+            if (txtComentarioDemora.Text == "")
+                return;
+            try
+            {
+                PgSqlCommand comando = new PgSqlCommand("select * from administracion_ruteros.ft_registrar_comentario_demora(:p_tarea_id, :p_comentario);", Pro_Conexion);
+                comando.Parameters.Add("p_tarea_id", PgSqlType.Int).Value = int.Parse(txtTareaId_PopupComentarioDemora.Text);
+                comando.Parameters.Add("p_comentario", PgSqlType.VarChar).Value = txtComentarioDemora.Text;
+                comando.ExecuteNonQuery();
+                comando.Dispose();
+                imgComentarioPosteado.Visible = true;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Algo salió mal al registrar el comentario " + ex.Message, "GALNELIN");
+            }
         }
 
         /// <summary>

@@ -228,10 +228,18 @@ namespace Administracion_de_Ruteros.V2.Reporte.Control
             if (save.ShowDialog() == DialogResult.OK)
             {
                 // The extension is appended to whatever name the dialog returns. The file is then
-                // opened with the program associated with .xlsx.
+                // opened with the program associated with .xlsx; with none, a message says so and
+                // the file stays written.
                 string Ruta = save.FileName + ".xlsx";
                 grdTareasClientes.ExportToXlsx(Ruta);
-                Process.Start(Ruta);
+                try
+                {
+                    Process.Start(Ruta);
+                }
+                catch (Exception ex)
+                {
+                    Core.Clases.CajaDialogo.CajaDialogo.Error("¡Se exportó " + Ruta + ", pero no se pudo abrir!", ex);
+                }
             }
         }
 
