@@ -75,7 +75,7 @@ namespace Administracion_de_Ruteros
 
         private void horaActual(TimeSpan hora)
         {
-            // Only the hour, minute and designator of this value are read later, so the local date
+            // Only the hour and minute of this value are read later, so the local date
             // used here does not change what is shown.
             DateTime now = new DateTime(DateTime.Now.Year,
             DateTime.Now.Month, DateTime.Now.Day, hora.Hours, hora.Minutes, hora.Seconds, hora.Milliseconds);
@@ -99,7 +99,6 @@ namespace Administracion_de_Ruteros
                 default: hour = now.Hour.ToString();break;
             }
             string min = now.Minute.ToString();
-            String amPmDesignator = now.ToString("tt");
             if (hour.Length == 1)
                 hour = "0" + hour;
             if (min.Length == 1)
@@ -112,9 +111,8 @@ namespace Administracion_de_Ruteros
             iMinutos.Value = Convert.ToInt32(min.Substring(0, 1));
             dMinutos.Value = Convert.ToInt32(min.Substring(1, 1));
             
-            // Only the exact designator "p.m." from the current culture selects p.m. Any other
-            // text selects a.m.
-            if (amPmDesignator == "p.m.")
+            // Hours 12 to 23 select p.m. Any other hour selects a.m.
+            if (now.Hour >= 12)
                 chkPM.Checked = true;
             else
                 chkAM.Checked = true;

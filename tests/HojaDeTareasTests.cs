@@ -52,12 +52,11 @@ namespace Administracion_de_Ruteros.Tests
             Llamar(g, "OnCellMouseClick", new DataGridViewCellMouseEventArgs(c, Fila(f, grid, id).Index, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
         }
 
-        /// <summary>Contesta el diálogo de huella leyendo el código en el lector.</summary>
+        /// <summary>Contesta el diálogo de huella escribiendo el código en el lector, dentro del diálogo, y pulsando Leer.</summary>
         static Action<Form> Huella(string codigo) => f =>
         {
-            Form lector = Application.OpenForms["frmLectorHuella"];
-            lector.Controls["txtHuella"].Text = codigo;
-            ((Button)lector.Controls["cmdLeer"]).PerformClick();
+            f.Controls.Find("txtHuella", true).Single().Text = codigo;
+            ((Button)f.Controls.Find("cmdLeer", true).Single()).PerformClick();
         };
 
         [Fact]

@@ -2,10 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
 
+using Devart.Data.PostgreSql;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
@@ -339,6 +341,7 @@ namespace Administracion_de_Ruteros.Tests
         [Fact]
         public void J14_J15_DobleClicImprimeRequisicionYFacturaEnSuImpresora()
         {
+            DateTime Inicio = DateTime.Now.AddSeconds(-1);
             int req = Tarea(3, ", requisicion_num", ", 501"), cc = Tarea(2, ", factura_num", ", 'F-0001'");
             Control<Button>("cmdActualizar").PerformClick();
             foreach (var (Boton, Grid, Id, Documento) in new[] { ("cmdRequisiciones", "grRequisiciones", req, "rptRequisicion"), ("cmdCallCenter", "grCallCenter", cc, "rptFacturacionDinamico3plg2") })
@@ -348,8 +351,15 @@ namespace Administracion_de_Ruteros.Tests
                 var Visor = (MapaTalleres.frmReporteCarnet)Host.MdiChildren.Single(f => f is MapaTalleres.frmReporteCarnet);
                 Assert.Equal(Documento, Visor.viewer1.Document.Printer.DocumentName);
                 Assert.Equal("PDF", Visor.viewer1.Document.Printer.PrinterName);
+                Visor.viewer1.Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().Single(b => b.Text == "Print").PerformClick();
                 Visor.Dispose();
             }
+            // Las hojas de esta prueba en ~/PDF: la requisición en carta (612 puntos de ancho) y la factura en ticket (226).
+            string Carpeta = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
+            bool Impreso(int pAncho) => Directory.Exists(Carpeta) && new DirectoryInfo(Carpeta).GetFiles("*.pdf")
+                .Any(f => f.LastWriteTime >= Inicio && File.ReadAllText(f.FullName).Contains($"/MediaBox [0 0 {pAncho} "));
+            for (int i = 0; i < 60 && !(Impreso(612) && Impreso(226)); i++) System.Threading.Thread.Sleep(500);
+            Assert.True(Impreso(612) && Impreso(226));
         }
 
         [Fact]
@@ -372,6 +382,19 @@ namespace Administracion_de_Ruteros.Tests
                 f.DialogResult = DialogResult.OK;
             });
             Assert.NotNull(Fila("grNormal", id));
+        }
+
+        [Fact]
+        public void J17_AgregarTareaAbreEnPmConElRelojDelServidorEnLaTarde()
+        {
+            // El reloj del servidor a las 15 h: la sesión del monitor toma la zona horaria que lo pone allí.
+            int Zona = (15 - DateTime.UtcNow.Hour + 36) % 24 - 12;
+            PgSqlCommand Sesion = new PgSqlCommand("select set_config('TimeZone', :zona, false)", Campo<PgSqlConnection>(M, "psConnection"));
+            Sesion.Parameters.Add("zona", PgSqlType.VarChar).Value = $"Etc/GMT{-Zona:+0;-0}";
+            Sesion.ExecuteScalar();
+            string Hora = null;
+            Responder(() => Control<Button>("cmdAgregarTareaACola").PerformClick(), f => { Hora = Campo<Label>(f, "lblHora").Text; f.Close(); });
+            Assert.Matches(@"^0 [34] : \d \d p\.m\.$", Hora);
         }
 
         [Fact]

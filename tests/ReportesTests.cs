@@ -36,7 +36,7 @@ namespace Administracion_de_Ruteros.Tests
             frm.Show();
             Assert.Single(rpt.Document.Pages);
             Assert.Contains("GALNELIN", Textos(rpt));
-            PictureBox Hoja = (PictureBox)frm.viewer1.Controls.Cast<Control>().Single();
+            PictureBox Hoja = (PictureBox)Campo<Panel>(frm.viewer1, "paginas").Controls.Cast<Control>().Single();
             Assert.Equal(Color.Red.ToArgb(), ((Bitmap)Hoja.Image).GetPixel(4 * 96, 4 * 96).ToArgb());
             Assert.Equal(Color.White.ToArgb(), ((Bitmap)Hoja.Image).GetPixel(4 * 96, 7 * 96).ToArgb());
             frm.Close();
@@ -52,7 +52,7 @@ namespace Administracion_de_Ruteros.Tests
             List<string> t = Textos(rpt);
             foreach (string s in new[] { "REQUISICIÓN", "501", "01", "Bodega Central", "P-100", "Papel bond carta", "10.00", "Tóner negro", "2.00" })
                 Assert.Contains(s, t);
-            Assert.Single(frm.viewer1.Controls.Cast<Control>());
+            Assert.Single(Campo<Panel>(frm.viewer1, "paginas").Controls.Cast<Control>());
             frm.Close();
         }
 

@@ -1,17 +1,15 @@
 // Sustituto del lector de huellas digitales: el escáner es un dispositivo y no se reconstruye. La "lectura"
-// es el código de empleado escrito en la ventana "Lector de huella" en lugar del dedo. Lo demás es real: busca
-// ese código entre los empleados de la sucursal (solo ruteros si SoloRuteros), llena HuellaIngresada.MiEmpleado
-// y avisa con OnEmpleadoIdentificado u OnNoSePudoIdentificarEmpleado.
+// es el código de empleado escrito en el cuadro del propio control (dentro del diálogo) en lugar del dedo, con
+// "Leer". Lo demás es real: busca ese código entre los empleados de la sucursal (solo ruteros si SoloRuteros),
+// llena HuellaIngresada.MiEmpleado y avisa con OnEmpleadoIdentificado u OnNoSePudoIdentificarEmpleado.
 using System;
 using System.Windows.Forms;
 using Devart.Data.PostgreSql;
 
 namespace Planillass.Huella_Digital
 {
-    public class cAnalizadorHuellasDigitales : UserControl
+    public partial class cAnalizadorHuellasDigitales : UserControl
     {
-        frmLectorHuella Lector;
-
         public PgSqlConnection Conexion { get; set; }
         public string Sucursal { get; set; }
         public bool SoloRuteros { get; set; }
@@ -20,21 +18,35 @@ namespace Planillass.Huella_Digital
         public event EventHandler OnEmpleadoIdentificado;
         public event EventHandler OnNoSePudoIdentificarEmpleado;
 
+        public cAnalizadorHuellasDigitales()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
-        /// Abre la ventana del lector junto al formulario que contiene este control.
+        /// Muestra el lector al pie del formulario que contiene este control, que crece para darle lugar.
         /// </summary>
         public void InicializarEscanerHuellaDigital()
         {
-            Lector = new frmLectorHuella();
-            Lector.HuellaLeida += (s, e) => Identificar(Lector.Codigo);
-            Lector.Show(FindForm());
+            Dock = DockStyle.Bottom;
+            Height = cmdLeer.Bottom + 4;
+            FindForm().Height += Height;
+            Visible = true;
         }
 
+        /// <summary>
+        /// El lector está dentro del formulario y se va con él: no hay nada más que cerrar.
+        /// </summary>
         public void FinalizarLector()
         {
-            if (Lector != null && !Lector.IsDisposed)
+        }
+
+        private void cmdLeer_Click(object sender, EventArgs e)
+        {
+            Identificar(txtHuella.Text.Trim());
+            if (!IsDisposed)
             {
-                Lector.Close();
+                txtHuella.Clear();
             }
         }
 

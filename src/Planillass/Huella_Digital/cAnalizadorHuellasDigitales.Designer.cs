@@ -1,6 +1,6 @@
 namespace Planillass.Huella_Digital
 {
-    partial class frmLectorHuella
+    partial class cAnalizadorHuellasDigitales
     {
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label lblInstruccion;
@@ -16,7 +16,7 @@ namespace Planillass.Huella_Digital
             base.Dispose(disposing);
         }
 
-        #region Windows Form Designer generated code
+        #region Component Designer generated code
 
         private void InitializeComponent()
         {
@@ -34,32 +34,27 @@ namespace Planillass.Huella_Digital
             // 
             // txtHuella
             // 
-            this.txtHuella.Location = new System.Drawing.Point(8, 30);
+            this.txtHuella.Location = new System.Drawing.Point(252, 6);
             this.txtHuella.Name = "txtHuella";
-            this.txtHuella.Size = new System.Drawing.Size(160, 20);
+            this.txtHuella.Size = new System.Drawing.Size(110, 20);
             this.txtHuella.TabIndex = 0;
             // 
             // cmdLeer
             // 
-            this.cmdLeer.Location = new System.Drawing.Point(176, 28);
+            this.cmdLeer.Location = new System.Drawing.Point(368, 4);
             this.cmdLeer.Name = "cmdLeer";
             this.cmdLeer.Size = new System.Drawing.Size(76, 24);
             this.cmdLeer.TabIndex = 1;
             this.cmdLeer.Text = "Leer";
             this.cmdLeer.Click += new System.EventHandler(this.cmdLeer_Click);
             // 
-            // frmLectorHuella
+            // cAnalizadorHuellasDigitales
             // 
-            this.AcceptButton = this.cmdLeer;
-            this.ClientSize = new System.Drawing.Size(260, 60);
             this.Controls.Add(this.lblInstruccion);
             this.Controls.Add(this.txtHuella);
             this.Controls.Add(this.cmdLeer);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
-            this.Name = "frmLectorHuella";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-            this.Text = "Lector de huella";
-            this.TopMost = true;
+            this.Name = "cAnalizadorHuellasDigitales";
+            this.Size = new System.Drawing.Size(453, 32);
             this.ResumeLayout(false);
 
         }
