@@ -96,6 +96,10 @@ namespace Administracion_de_Ruteros
         /// </summary>
         private void grCallCenter_ClickCellButton(object sender, CellEventArgs e)
         {
+            //1: TRAER EL ID DEL REGISTRO EN EL GRID
+            // Read before a dialog opens: the minute's refresh may reload the grid while it is up.
+            int TareaID = Convert.ToInt32(e.Cell.Row.Cells["id"].Value);
+
             switch (e.Cell.Column.Key)
             {
                 case "reasignar":
@@ -105,10 +109,7 @@ namespace Administracion_de_Ruteros
                         //2: IDENTIFICAR EL RUTERO UTLIZADO PARA LA REASIGNACION
                         int RuteroSeleccionado = f.RuteroSeleccionadoID;
 
-                        //3: TRAER EL ID DEL REGISTRO EN EL GRID
-                        int TareaID = Convert.ToInt32(e.Cell.Row.Cells["id"].Value);
-
-                        //4: ASIGNAR
+                        //3: ASIGNAR
                         ReasignarTarea(TareaID, RuteroSeleccionado);
                         // The refresh runs before reasignarUnPaso, so the grids are reloaded first
                         // and the follow-up step then works on the task ID, not on the grid row.
@@ -121,7 +122,7 @@ namespace Administracion_de_Ruteros
                     if (Core.Clases.CajaDialogo.CajaDialogo.Question("¿Desea Eliminar ésta tarea?")
                         == DialogResult.Yes)
                     {
-                        EliminarTarea(Convert.ToInt32(e.Cell.Row.Cells["id"].Value));
+                        EliminarTarea(TareaID);
                         // The call center counter is decremented on every confirmed delete, so it
                         // must stay in step with rows removed from this grid.
                         TareaUno--;
@@ -189,6 +190,10 @@ namespace Administracion_de_Ruteros
         /// </summary>
         private void grRequisiciones_ClickCellButton(object sender, CellEventArgs e)
         {
+            //1: TRAER EL ID DEL REGISTRO EN EL GRID
+            // Read before a dialog opens: the minute's refresh may reload the grid while it is up.
+            int TareaID = Convert.ToInt32(e.Cell.Row.Cells["id"].Value);
+
             switch (e.Cell.Column.Key)
             {
                 case "reasignar":
@@ -206,10 +211,7 @@ namespace Administracion_de_Ruteros
                                 //2: IDENTIFICAR EL RUTERO UTLIZADO PARA LA REASIGNACION
                                 int RuteroSeleccionado = pfResRut.RuteroSeleccionadoID;
 
-                                //3: TRAER EL ID DEL REGISTRO EN EL GRID
-                                int TareaID = Convert.ToInt32(e.Cell.Row.Cells["id"].Value);
-
-                                //4: ASIGNAR
+                                //3: ASIGNAR
                                 ReasignarTarea(TareaID, RuteroSeleccionado);
                                 cmdActualizar_Click(sender, e);
 
@@ -243,10 +245,7 @@ namespace Administracion_de_Ruteros
                                         //2: IDENTIFICAR EL RUTERO UTLIZADO PARA LA REASIGNACION
                                         int RuteroSeleccionado = pfResRut.RuteroSeleccionadoID;
 
-                                        //3: TRAER EL ID DEL REGISTRO EN EL GRID
-                                        int TareaID = Convert.ToInt32(e.Cell.Row.Cells["id"].Value);
-
-                                        //4: ASIGNAR
+                                        //3: ASIGNAR
                                         ReasignarTarea(TareaID, RuteroSeleccionado);
                                         cmdActualizar_Click(sender, e);
 
@@ -263,7 +262,7 @@ namespace Administracion_de_Ruteros
                     if (Core.Clases.CajaDialogo.CajaDialogo.Question("¿Desea Eliminar ésta tarea?")
                         == DialogResult.Yes)
                     {
-                        EliminarTarea(Convert.ToInt32(e.Cell.Row.Cells["id"].Value));
+                        EliminarTarea(TareaID);
                         // The requisitions counter is decremented to match the removed row, just
                         // as TareaUno is for the call center grid.
                         TareaDos--;

@@ -791,6 +791,8 @@ namespace Administracion_de_Ruteros
         /// </summary>
         private void grNormal_ClickCellButton(object sender, CellEventArgs e)
         {
+            // Read before a dialog opens: the minute's refresh may reload the grid while it is up.
+            Int32 vTareaId = Convert.ToInt32(e.Cell.Row.Cells["id"].Value);
 
             switch (e.Cell.Column.Key)
             {
@@ -801,8 +803,6 @@ namespace Administracion_de_Ruteros
                     if (objforma.ShowDialog() == DialogResult.OK)
                     {
                         Int32 vRuteroId = objforma.RuteroSeleccionadoID;
-
-                        Int32 vTareaId = Convert.ToInt32(e.Cell.Row.Cells["id"].Value);
 
                         ReasignarTarea(vTareaId, vRuteroId);
 
@@ -819,7 +819,7 @@ namespace Administracion_de_Ruteros
 
                     if (Core.Clases.CajaDialogo.CajaDialogo.Question("¿Desea Eliminar ésta tarea?") == System.Windows.Forms.DialogResult.Yes)
                     {
-                        EliminarTarea(Convert.ToInt32(e.Cell.Row.Cells["id"].Value));
+                        EliminarTarea(vTareaId);
 
                         // The delete has already reloaded the queues, so the lower count did not
                         // ring. Lowering the counter by one keeps it in step. Example: 5 tasks,

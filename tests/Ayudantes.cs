@@ -46,6 +46,15 @@ namespace Administracion_de_Ruteros.Tests
                           .Invoke(pObjeto, pArgs);
         }
 
+        /// <summary>Un clic del ratón en el centro de la celda, por los mensajes de ventana del grid; corre lo que deja en cola.</summary>
+        public static void Clic(DataGridView pGrid, string pColumna, int pFila)
+        {
+            System.Drawing.Rectangle c = pGrid.GetCellDisplayRectangle(pGrid.Columns[pColumna].Index, pFila, false);
+            IntPtr Punto = (IntPtr)((c.Y + c.Height / 2) << 16 | (c.X + c.Width / 2));
+            foreach (int m in new[] { 0x201, 0x202 }) Llamar(pGrid, "WndProc", Message.Create(pGrid.Handle, m, (IntPtr)(m == 0x201 ? 1 : 0), Punto));
+            Application.DoEvents();
+        }
+
         /// <summary>
         /// Corre pAccion y contesta, en orden, cada diálogo modal que se abra mientras tanto; uno sin
         /// respuesta se cierra. Devuelve el título y el mensaje de cada diálogo.

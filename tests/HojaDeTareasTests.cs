@@ -50,6 +50,7 @@ namespace Administracion_de_Ruteros.Tests
             UltraGrid g = Grid(f, grid);
             int c = ((DataGridView)g).Columns[columna].Index;
             Llamar(g, "OnCellMouseClick", new DataGridViewCellMouseEventArgs(c, Fila(f, grid, id).Index, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+            Application.DoEvents();
         }
 
         /// <summary>Contesta el diálogo de huella leyendo el código en el lector.</summary>
@@ -220,6 +221,30 @@ namespace Administracion_de_Ruteros.Tests
                       s => Llamar(s, "Cerrar", Todos(s).OfType<cDatosRapidosRutero>().First(c => c.RuteroID == 2), EventArgs.Empty));
             Assert.Equal(2, Valor("rutero_id", a));
             Assert.Empty(Grid(f, "gr_administrador_de_tareas").Rows);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void UnClicEnElBotonDeLaUltimaFilaDejaLaHojaAbierta()
+        {
+            var r = Rutero();
+            int a = Tarea(r.Id);
+            var f = Hoja(r.Id);
+            Clic(Grid(f, "gr_administrador_de_tareas"), "set_null", Fila(f, "gr_administrador_de_tareas", a).Index);
+            Assert.Equal(DBNull.Value, Valor("rutero_id", a));
+            Assert.Empty(Grid(f, "gr_administrador_de_tareas").Rows);
+            Assert.True(f.Visible);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void MarcarAprobadoSetColoreaLaFila()
+        {
+            var r = Rutero();
+            int a = Tarea(r.Id);
+            var f = Hoja(r.Id);
+            Clic(Grid(f, "gr_administrador_de_tareas"), "aprobado_set", Fila(f, "gr_administrador_de_tareas", a).Index);
+            Assert.Equal(Color.LightSkyBlue, Fila(f, "gr_administrador_de_tareas", a).CellAppearance.BackColor);
             f.Dispose();
         }
 

@@ -111,6 +111,24 @@ namespace Administracion_de_Ruteros.Tests
         }
 
         [Fact]
+        public void UnCodigoVaciadoEnElGridNoSeGuarda()
+        {
+            int Id = Convert.ToInt32(Escalar("select administracion_ruteros.ft_inserta_nuevo_rutero('Luis Vega', '01', '9999-0300', '2300')"));
+            frm.Close();
+            using (var f = new frmMantenimientoTareas_y_Rutero(Conexion, Program.Sucursal, Program.Usuario()))
+            {
+                f.Show();
+                Campo<TabControl>(f, "tabControl1").SelectedIndex = 1;
+                DataGridView Ruteros = (DataGridView)f.Controls.Find("grRuteros", true)[0];
+                Ruteros.CurrentCell = Fila(Ruteros, "rutero_id", Id.ToString()).Cells["codigoempleado"];
+                Ruteros.BeginEdit(true);
+                Ruteros.EditingControl.Text = "";
+                Ruteros.EndEdit();
+                Assert.Equal("2300", Escalar("select codigoempleado from administracion_ruteros.ruteros where rutero_id = :id", ("id", Id)));
+            }
+        }
+
+        [Fact]
         public void AgregarUnRuteroLoInsertaYLoMuestra()
         {
             var Mensajes = Agregar(1, Llenar(("txtNombre", "Rosa Gómez"), ("txtTelefono", "9999-0200"), ("txtCodigoEmpleado", "2200")), Aceptar);

@@ -70,6 +70,7 @@ namespace Administracion_de_Ruteros.Tests
             UltraGrid g = Grid(pGrid);
             Llamar(g, "OnCellMouseClick", new DataGridViewCellMouseEventArgs(((DataGridView)g).Columns[pColumna].Index, Fila(pGrid, pId).Index, 1, 1,
                                                                             new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+            Application.DoEvents();
         }
 
         /// <summary>Hace activa la fila de la tarea y da doble clic en el grid.</summary>
@@ -297,6 +298,17 @@ namespace Administracion_de_Ruteros.Tests
             Assert.Equal(new[] { "Pregunta: ¿Desea Eliminar ésta tarea?" }, Responder(() => Pulsar("grCallCenter", id, "eliminar"), Si));
             Assert.Null(Valor("id", id));
             Assert.Null(Fila("grCallCenter", id));
+        }
+
+        [Fact]
+        public void J9_ReasignarConLaRecargaDelMinutoDuranteElSelector()
+        {
+            int r = Rutero(), req = Tarea(3);
+            Control<Button>("cmdActualizar").PerformClick();
+            Control<Button>("cmdRequisiciones").PerformClick();
+            Responder(() => Clic(Grid("grRequisiciones"), "reasignar", Fila("grRequisiciones", req).Index),
+                      f => { Llamar(M, "timer1_Tick", M, EventArgs.Empty); Elegir(r)(f); });
+            Assert.Equal(r, Valor("rutero_id", req));
         }
 
         [Fact]

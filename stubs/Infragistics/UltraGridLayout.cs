@@ -4,6 +4,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
@@ -85,7 +86,7 @@ namespace Infragistics.Win.UltraWinGrid
             DataGridViewColumn c;
             if (EditorComponent is UltraCombo combo) c = combo.CreateGridColumn();
             else if (Field?.PropertyType == typeof(bool)) c = new DataGridViewCheckBoxColumn();
-            else c = new DataGridViewTextBoxColumn();
+            else c = new DataGridViewTextBoxColumn { CellTemplate = new CeldaTexto() };
             c.Name = Key;
             c.DataPropertyName = Field?.Name ?? "";
             GridColumn = c;
@@ -101,6 +102,14 @@ namespace Infragistics.Win.UltraWinGrid
             if (Band?.Layout?.AutoFitStyle == AutoFitStyle.ResizeAllColumns) GridColumn.FillWeight = Math.Max(width, 1);
             else GridColumn.Width = Math.Max(width, 5);
         }
+    }
+
+    /// <summary>A text cell that the user empties hands on DBNull when its table column allows nulls.</summary>
+    class CeldaTexto : DataGridViewTextBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            => "".Equals(formattedValue) && (DataGridView.DataSource as DataView)?.Table.Columns[OwningColumn.DataPropertyName]?.AllowDBNull == true
+               ? DBNull.Value : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
     }
 
     public partial class ColumnHeader
