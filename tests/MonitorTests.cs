@@ -39,6 +39,7 @@ namespace Administracion_de_Ruteros.Tests
         public void Dispose()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            Campo<Devart.Data.PostgreSql.PgSqlConnection>(M, "psConnection").Close();
             Escalar("delete from administracion_ruteros.tareas_rutero where id = any(:ids::int[])", ("ids", "{" + string.Join(",", Tareas) + "}"));
             Escalar("update administracion_ruteros.ruteros set activo = false where rutero_id = any(:ids::int[])", ("ids", "{" + string.Join(",", Ruteros) + "}"));
         }

@@ -29,7 +29,9 @@ namespace Administracion_de_Ruteros.Tests
     {
         static frmMonitorRuterosV2 Abrir(string pSucursal)
         {
-            var f = new frmMonitorRuterosV2(Program.Conectar(), pSucursal, Program.Usuario());
+            var c = Program.Conectar();
+            var f = new frmMonitorRuterosV2(c, pSucursal, Program.Usuario());
+            f.Disposed += (s, e) => c.Close();
             f.Show();
             return f;
         }
