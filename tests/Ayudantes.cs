@@ -34,6 +34,17 @@ namespace Administracion_de_Ruteros.Tests
             return Comando.ExecuteScalar();
         }
 
+        /// <summary>Una tarea de la sucursal (pruebas de V2): cola, rutero (null sin asignar), finalizada y columnas extra "col = valor".</summary>
+        public static int Tarea(string pSucursal, int pCola, int? pRutero = null, bool pCompletada = false, string pExtra = "")
+        {
+            int id = Convert.ToInt32(Escalar(@"INSERT INTO administracion_ruteros.tareas_rutero (tarea_id, tipo_cola, sucursal, rutero_id,
+                tarea_completada, nombre_cliente, direccion, telefono_contacto) VALUES (1, :cola, :s, :r, :c, :cliente, :direccion, :telefono) RETURNING id",
+                ("cola", pCola), ("s", pSucursal), ("r", pRutero), ("c", pCompletada),
+                ("cliente", "Cliente " + pSucursal), ("direccion", "Dirección " + pSucursal), ("telefono", "2222-" + pSucursal)));
+            if (pExtra != "") Escalar($"UPDATE administracion_ruteros.tareas_rutero SET {pExtra} WHERE id = :id", ("id", id));
+            return id;
+        }
+
         public static T Campo<T>(object pObjeto, string pNombre)
         {
             return (T)pObjeto.GetType().GetField(pNombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)

@@ -56,17 +56,6 @@ namespace Administracion_de_Ruteros.Tests
             "INSERT INTO administracion_ruteros.ruteros (nombre, sucursal, telefono, codigoempleado) VALUES (:n, :s, :t, :c) RETURNING rutero_id",
             ("n", "Rutero " + pSucursal), ("s", pSucursal), ("t", "9999-" + pSucursal), ("c", "T" + pSucursal)));
 
-        /// <summary>Una tarea de la sucursal: cola, rutero (null sin asignar), finalizada y columnas extra "col = valor".</summary>
-        static int Tarea(string pSucursal, int pCola, int? pRutero = null, bool pCompletada = false, string pExtra = "")
-        {
-            int id = Convert.ToInt32(Escalar(@"INSERT INTO administracion_ruteros.tareas_rutero (tarea_id, tipo_cola, sucursal, rutero_id,
-                tarea_completada, nombre_cliente, direccion, telefono_contacto) VALUES (1, :cola, :s, :r, :c, :cliente, :direccion, :telefono) RETURNING id",
-                ("cola", pCola), ("s", pSucursal), ("r", pRutero), ("c", pCompletada),
-                ("cliente", "Cliente " + pSucursal), ("direccion", "Dirección " + pSucursal), ("telefono", "2222-" + pSucursal)));
-            if (pExtra != "") Escalar($"UPDATE administracion_ruteros.tareas_rutero SET {pExtra} WHERE id = :id", ("id", id));
-            return id;
-        }
-
         [Fact]
         public void ElArgumentoV2AbreElTableroEnLaVentanaDelERP()
         {
