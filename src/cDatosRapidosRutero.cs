@@ -176,10 +176,11 @@ namespace Administracion_de_Ruteros
                     // reported by the catch.
                     numeroMarcasEmpleado = Convert.ToInt32(pCmd.ExecuteScalar());
 
-                    // A count of exactly 4 returns false and leaves YaFinalizoAlmuerzo at its
-                    // previous value.
+                    // A count of exactly 4 means lunch is over: it returns false with
+                    // YaFinalizoAlmuerzo true.
                     if (numeroMarcasEmpleado == 4)
                     {
+                        YaFinalizoAlmuerzo = true;
                         devuleve = false;
                     }
                     else
@@ -417,12 +418,17 @@ namespace Administracion_de_Ruteros
 
                 //actualiza el card de tareas pendientes 
                 int pendientes = TotalTareasAsignadasARutero - vTotalTareasTerminadas;
-                // With no pending tasks, nothing here hides the counter or stops the timer.
+                // With no pending tasks the counter is hidden and stops blinking.
                 if (pendientes >= 1)
                 {
                     lblTareasPendientes.Show();
                     lblTareasPendientes.Text = pendientes.ToString();
                     timerParpadear.Start(); 
+                }
+                else
+                {
+                    lblTareasPendientes.Hide();
+                    timerParpadear.Stop();
                 }
             }
         }
@@ -520,7 +526,7 @@ namespace Administracion_de_Ruteros
         /// </summary>
         public void CargarEdicioTareas(object sender, EventArgs e)
         {
-            RuteroSeleccionado(sender, e);
+            RuteroSeleccionado?.Invoke(sender, e);
         }
 
         private void lblRuteroEstado_Click(object sender, EventArgs e)
@@ -582,7 +588,7 @@ namespace Administracion_de_Ruteros
         {
             if (TipoDeSeleccion == TipoSeleccionAControl.Simple_Click)
             {
-                RuteroSeleccionado(this, e);
+                RuteroSeleccionado?.Invoke(this, e);
             } 
         }
 
@@ -665,7 +671,7 @@ namespace Administracion_de_Ruteros
         }
 
         /// <summary>
-        /// Clicking the counter is the only place the blinking stops. The counter stays visible.
+        /// Clicking the counter stops the blinking and leaves the counter visible.
         /// </summary>
         private void lblTareasPendientes_Click(object sender, EventArgs e)
         {

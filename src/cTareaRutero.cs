@@ -109,11 +109,12 @@ namespace Administracion_de_Ruteros
                 {
                     textoADesplegar = frmInputBoxD1.ValorDigitado;
                 }
+                frmInputBoxD1.Dispose();
                 // The save runs before the event. InsertarTarea reports its own errors and does
                 // not rethrow them, so the event is raised whether or not the save worked.
                 InsertarTarea(tarea_id,RuteroID,vUserActual.CodigoEmpleado,textoADesplegar, oOeTareaRutero.TipoCola,Sucursal);
                 // This passes on the incoming sender, which is the button, not this control.
-                TareaSeleccionada(sender, e);
+                TareaSeleccionada?.Invoke(sender, e);
             }
       
         }

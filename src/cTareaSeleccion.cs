@@ -112,12 +112,13 @@ namespace Administracion_de_Ruteros
                 {
                     textoADesplegar = frmInputBoxD1.ValorDigitado;
                 }
+                frmInputBoxD1.Dispose();
                 // This is stored before the event is raised so that handlers can read it from
                 // DescripcionAlterna.
                 DescripcionAlterna = textoADesplegar;
                 // The sender is this control, not the button, so handlers can cast sender to reach
                 // its properties.
-                TareaSeleccionada(this, e);
+                TareaSeleccionada?.Invoke(this, e);
             }
         }
 

@@ -24,9 +24,7 @@ namespace Administracion_de_Ruteros
         public void EstablecerModoEdicion()
         {
             BackColor = Color.Silver;
-            // Raised without a null check, so a handler must be attached before calling this, or a
-            // NullReferenceException is thrown.
-            OnEstablecerModoEdicion(this, new EventArgs());
+            OnEstablecerModoEdicion?.Invoke(this, new EventArgs());
         }
         public void Nombre(string pnombre)
         {
@@ -217,11 +215,12 @@ namespace Administracion_de_Ruteros
         public event EventHandler RuteroSeleccionado;
 
         /// <summary>
-        /// Returns 0 when the query fails, after showing the error dialog.
+        /// Returns -1 when the query fails, after showing the error dialog, so that no mark count
+        /// matches it.
         /// </summary>
         private int CantidadMarcasConfiguradasDiaSabado(string pCodigoEmpleado)
         {
-            int totalMarcas = 0;
+            int totalMarcas = -1;
             try
             {
                 PgSqlCommand sqlcmd = new PgSqlCommand("select * from administracion_ruteros.ft_consultar_marcas_ruteros_sabado (:pcodigo_empleado);", psConnection);
@@ -307,6 +306,7 @@ namespace Administracion_de_Ruteros
                     //si el empleado del esta fecha ya esta marcado como que almorzo (marca 1: Entrada, marca 2: Salida, marca 3: Entrada a almorzar, marca 4: Salida de Almorzar) ya no se debe porder almorzar de nuevo
                     if (TotalMarcasEmpleado == 4)
                     {
+                        YaFinalizoAlmuerzo = true;
                         vHayQueEsperarAlmorzar = false;
                     }
                     else //de lo contrario para saber si tiene que almorzar o no, necesitamos revisar la cantida de marcas
@@ -619,9 +619,7 @@ namespace Administracion_de_Ruteros
 
             if (TipoDeSeleccion == TipoSeleccionAControl.Simple_Click)
             {
-                // Raised without a null check; with Simple_Click selected and no subscriber this
-                // throws.
-                RuteroSeleccionado(this, e);
+                RuteroSeleccionado?.Invoke(this, e);
             }
         }
         #endregion

@@ -121,6 +121,10 @@ namespace Administracion_de_Ruteros.Tests
                 Assert.Equal(new[] { "2 Asignadas", "1 Terminadas", "1" },
                              new[] { Texto(c, "lblRuteroCantidadTareasAsignadas"), Texto(c, "lblTareasTerminadas"), Texto(c, "lblTareasPendientes") });
                 Assert.True(Campo<Label>(c, "lblTareasPendientes").Visible && Campo<Timer>(c, "timerParpadear").Enabled);
+
+                // Terminada la pendiente, el contador se oculta y deja de parpadear.
+                c.TotalTareasTeminadas = 2;
+                Assert.False(Campo<Label>(c, "lblTareasPendientes").Visible || Campo<Timer>(c, "timerParpadear").Enabled);
             }
         }
 
@@ -137,6 +141,30 @@ namespace Administracion_de_Ruteros.Tests
                 Assert.Matches(@"^Regresa en: 5\d minutos$", Texto(Tarjeta(f, Almorzando), "lblHoraRegresaAlmorzar"));
                 Assert.Equal("Tiempo Excedido\nde Almuerzo", Texto(Tarjeta(f, Excedido), "lblHoraRegresaAlmorzar"));
                 Assert.True(Campo<PictureBox>(Tarjeta(f, Excedido), "pict_AndaAlmorzando").Visible);
+            }
+        }
+
+        // Con cuatro marcas (entrada, salida y regreso del almuerzo, salida) el almuerzo ya terminó, en la
+        // tarjeta del selector y en la del tablero V2 (que antes vio dos marcas).
+        [Fact]
+        public void Tarjeta_CuatroMarcasEsAlmuerzoTerminado()
+        {
+            string[] Marcas = Enumerable.Range(1, 4).Select(i => $"{Hoy} + interval '{i} minutes'").ToArray();
+            int Cuatro = Rutero("93-ya", "3601", "Cuatro marcas", Marcas);
+            using (frmSeleccionarRutero f = Mostrar(new frmSeleccionarRutero(Conexion, "93-ya", Program.Usuario())))
+            {
+                Assert.True(Tarjeta(f, Cuatro).YaFinalizoAlmuerzo);
+                Assert.True(Campo<PictureBox>(Tarjeta(f, Cuatro), "pictureBoxYaAlmorzo").Visible);
+            }
+
+            int Dos = Rutero("93-ya", "3602", "Dos marcas", Marcas.Take(2).ToArray());
+            using (ctlRutero c = new ctlRutero { psConnection = Conexion, RuteroID = Dos, FechaControlRutero = new DateTime(2026, 3, 5) })
+            {
+                Assert.True(c.EstaEnHoraDeAlmuerzo);
+                Assert.False(c.YaFinalizoAlmuerzo);
+                foreach (string m in Marcas.Skip(2)) Escalar($"insert into planilla.marcas (codigoempleado, fecha_hora) values ('3602', {m})");
+                Assert.False(c.EstaEnHoraDeAlmuerzo);
+                Assert.True(c.YaFinalizoAlmuerzo);
             }
         }
 

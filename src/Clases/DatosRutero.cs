@@ -35,13 +35,14 @@ namespace Administracion_de_Ruteros.Clases
         public bool RecuperarRegistro(Int32 pRuteroID)
         {
             Boolean b = false;
+            PgSqlDataReader psReader = null;
             try
             {
                 PgSqlCommand psCommand = new PgSqlCommand("select * from administracion_ruteros.ft_carga_datos_rutero_id (:p_rutero_id);", psConnection);
 
                 psCommand.Parameters.Add("p_rutero_id", PgSqlType.Int).Value = pRuteroID;
 
-                PgSqlDataReader psReader = psCommand.ExecuteReader();
+                psReader = psCommand.ExecuteReader();
 
                 if (psReader.Read())
                 {
@@ -55,7 +56,6 @@ namespace Administracion_de_Ruteros.Clases
                     CodigoEmpleado = psReader.GetString(6);
                     b = true;
                     Recuperado = b;
-                    psReader.Close();
                 }
             }
             catch (Exception ex)
@@ -63,6 +63,10 @@ namespace Administracion_de_Ruteros.Clases
                 b = false;
                 Recuperado = b;
                 CajaDialogo.Error("¡No se pudo recuperar el detalle de Rutero!\nClase: ResumeRutero, Función: RecuperarRegistro", ex);
+            }
+            finally
+            {
+                psReader?.Close();
             }
             return b;
         }

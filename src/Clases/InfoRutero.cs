@@ -34,6 +34,7 @@ namespace Administracion_de_Ruteros.Clases
         public Boolean RecuperarRegistro(Int32 pRuteroID)
         {
             Boolean b = false;
+            PgSqlDataReader PgReader = null;
             try
             {
 
@@ -41,7 +42,7 @@ namespace Administracion_de_Ruteros.Clases
 
                 psCommand.Parameters.Add("p_rutero_id", PgSqlType.Int).Value = pRuteroID;
 
-                PgSqlDataReader PgReader = psCommand.ExecuteReader();
+                PgReader = psCommand.ExecuteReader();
 
                 if (PgReader.Read())
                 {
@@ -55,7 +56,6 @@ namespace Administracion_de_Ruteros.Clases
                     CodigoEmpleado = PgReader.GetString(6);
                     b = true;
                     Recuperado = b;
-                    PgReader.Close();
                 }
             }
             catch (Exception ex)
@@ -63,6 +63,10 @@ namespace Administracion_de_Ruteros.Clases
                 b = false;
                 Recuperado = b;
                 CajaDialogo.Error("¡No se pudo recuperar el detalle de Rutero!\nClase: ResumeRutero, Función: RecuperarRegistro", ex);
+            }
+            finally
+            {
+                PgReader?.Close();
             }
             return b;
         }

@@ -35,12 +35,13 @@ namespace Administracion_de_Ruteros.Clases
         public bool RecuperarRegistro(Int32 pRuteroID)
         {
             bool estado = false;
+            Devart.Data.PostgreSql.PgSqlDataReader dr = null;
             try
             {
                 Devart.Data.PostgreSql.PgSqlCommand cmdRecupera = new Devart.Data.PostgreSql.PgSqlCommand("select * from administracion_ruteros.ft_carga_datos_rutero_id (:p_rutero_id);", psConnection);
                 cmdRecupera.Parameters.Add("p_rutero_id", Devart.Data.PostgreSql.PgSqlType.Int).Value = pRuteroID;
 
-                Devart.Data.PostgreSql.PgSqlDataReader dr = cmdRecupera.ExecuteReader();
+                dr = cmdRecupera.ExecuteReader();
                 // When no row comes back, the method returns false. Recuperado and the other
                 // properties keep their earlier values.
                 if (dr.Read())
@@ -55,13 +56,16 @@ namespace Administracion_de_Ruteros.Clases
                     estado = true;
                     this.Recuperado = estado;
                 }
-                dr.Close();
             }
             catch (Exception Ex)
             {
                 estado = false;
                 this.Recuperado = estado;
                 Core.Clases.CajaDialogo.CajaDialogo.Error("¡No se pudo recuperar el detalle de Rutero!\nClase: ResumeRutero, Función: RecuperarRegistro", Ex);
+            }
+            finally
+            {
+                dr?.Close();
             }
             return estado;
         }
@@ -73,12 +77,13 @@ namespace Administracion_de_Ruteros.Clases
         public bool RecuperarRegistro( string pCodigoEmpleado)
         {
             bool estado = false;
+            Devart.Data.PostgreSql.PgSqlDataReader dr = null;
             try
             {
                 Devart.Data.PostgreSql.PgSqlCommand cmdRecupera = new Devart.Data.PostgreSql.PgSqlCommand("select * from administracion_ruteros.ft_carga_datos_rutero_codigo_empleado (:p_codigo);", psConnection);
                 cmdRecupera.Parameters.Add("p_codigo", Devart.Data.PostgreSql.PgSqlType.VarChar).Value = pCodigoEmpleado;
 
-                Devart.Data.PostgreSql.PgSqlDataReader dr = cmdRecupera.ExecuteReader();
+                dr = cmdRecupera.ExecuteReader();
                 if (dr.Read())
                 {
                     ID = dr.GetInt32(0);
@@ -91,13 +96,16 @@ namespace Administracion_de_Ruteros.Clases
                     estado = true;
                     this.Recuperado = estado;
                 }
-                dr.Close();
             }
             catch (Exception Ex)
             {
                 estado = false;
                 this.Recuperado = estado;
                 Core.Clases.CajaDialogo.CajaDialogo.Error("¡No se pudo recuperar el detalle de Rutero!\nClase: ResumeRutero, Función: RecuperarRegistro", Ex);
+            }
+            finally
+            {
+                dr?.Close();
             }
             return estado;
         }
@@ -257,12 +265,13 @@ namespace Administracion_de_Ruteros.Clases
         public Boolean RecuperarRegistro(Int32 pTareaID)
         {
             bool estado = false;
+            Devart.Data.PostgreSql.PgSqlDataReader dr = null;
             try
             {
                 Devart.Data.PostgreSql.PgSqlCommand cmdRecupera = new Devart.Data.PostgreSql.PgSqlCommand("select * from administracion_ruteros.ft_recupera_registro_tarea_rutero (:p_id);", psConnection);
                 cmdRecupera.Parameters.Add("p_id", Devart.Data.PostgreSql.PgSqlType.Int).Value = pTareaID;
 
-                Devart.Data.PostgreSql.PgSqlDataReader dr = cmdRecupera.ExecuteReader();
+                dr = cmdRecupera.ExecuteReader();
                 if (dr.Read())
                 {
                     // Columns are read by position, and a NULL in any of them throws into the
@@ -283,11 +292,14 @@ namespace Administracion_de_Ruteros.Clases
                     this.InfoAdicional = dr.GetString(12);
                     estado = true;
                 }
-                dr.Close();
             }
             catch (Exception Ex)
             {
                 Core.Clases.CajaDialogo.CajaDialogo.Error("¡No se pudo recuperar el registro de la tarea!\n Clase Administracion_de_Ruteros/Clases/Tarea\n Función: RecuperarRegistro", Ex);
+            }
+            finally
+            {
+                dr?.Close();
             }
             return estado;
         }

@@ -29,13 +29,14 @@ namespace Administracion_de_Ruteros.Clases
         public Boolean RecuperarRegistro(Int32 pTarea_ID)
         {
             Boolean rs = false;
+            PgSqlDataReader pgReader = null;
             try
             {
                 PgSqlCommand psCommand = new PgSqlCommand("select * from administracion_ruteros.sp_recupera_registro_tarea (:p_tarea_id);", psConnection);
 
                 psCommand.Parameters.Add("p_tarea_id", PgSqlType.Int).Value = pTarea_ID;
 
-                PgSqlDataReader pgReader = psCommand.ExecuteReader();
+                pgReader = psCommand.ExecuteReader();
 
                 if (pgReader.Read())
                 {
@@ -52,6 +53,10 @@ namespace Administracion_de_Ruteros.Clases
             {
                 rs = false;
                 CajaDialogo.Error("¡No se pudo recuperar la tarea!\n Clase Tarea Rutero, Función Recuperar Registro. ", ex);
+            }
+            finally
+            {
+                pgReader?.Close();
             }
             return rs;
         }

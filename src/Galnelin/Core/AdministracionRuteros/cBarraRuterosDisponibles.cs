@@ -55,7 +55,8 @@ namespace Galnelin.Core.AdministracionRuteros
             {
 
                 // Cleared first so that a repeated call replaces the tiles instead of adding to
-                // them.
+                // them. The old courier controls are disposed.
+                foreach (Infragistics.Win.Misc.UltraTile t in TileRuteros.Tiles) t.Control.Dispose();
                 TileRuteros.Tiles.Clear();
                 PgSqlCommand psCommand = new PgSqlCommand("select * from administracion_ruteros.ft_carga_detalle_rutero (:p_sucursal);", connection);
                 psCommand.Parameters.Add("p_sucursal", PgSqlType.VarChar).Value = sSucursal;
