@@ -194,23 +194,12 @@ RETURNS SETOF administracion_ruteros.estadistica_entregas AS $$
      ORDER BY 1, 2;
 $$ LANGUAGE sql;
 
--- La primera carga manda las fechas como Date y CONSULTAR como texto: las dos formas llegan a la misma consulta.
 CREATE FUNCTION administracion_ruteros.ft_consultar_estadistica_clientes_entregas(p_sucursal varchar, p_desde date, p_hasta date)
 RETURNS SETOF administracion_ruteros.estadistica_entregas AS $$
     SELECT * FROM administracion_ruteros.ft_estadistica_entregas('cliente', p_sucursal, p_desde, p_hasta);
 $$ LANGUAGE sql;
 
-CREATE FUNCTION administracion_ruteros.ft_consultar_estadistica_clientes_entregas(p_sucursal varchar, p_desde varchar, p_hasta varchar)
-RETURNS SETOF administracion_ruteros.estadistica_entregas AS $$
-    SELECT * FROM administracion_ruteros.ft_estadistica_entregas('cliente', p_sucursal, p_desde::date, p_hasta::date);
-$$ LANGUAGE sql;
-
 CREATE FUNCTION administracion_ruteros.ft_consultar_estadistica_tareas_asignacion(p_sucursal varchar, p_desde date, p_hasta date)
 RETURNS SETOF administracion_ruteros.estadistica_entregas AS $$
     SELECT * FROM administracion_ruteros.ft_estadistica_entregas('asignacion', p_sucursal, p_desde, p_hasta);
-$$ LANGUAGE sql;
-
-CREATE FUNCTION administracion_ruteros.ft_consultar_estadistica_tareas_asignacion(p_sucursal varchar, p_desde varchar, p_hasta varchar)
-RETURNS SETOF administracion_ruteros.estadistica_entregas AS $$
-    SELECT * FROM administracion_ruteros.ft_estadistica_entregas('asignacion', p_sucursal, p_desde::date, p_hasta::date);
 $$ LANGUAGE sql;

@@ -183,6 +183,14 @@ namespace Administracion_de_Ruteros.Tests
         }
 
         [Fact]
+        public void BajarConLaGrillaVaciaNoHaceNada()
+        {
+            var ctl = Grilla("83");
+            Llamar(ctl, "cmdAbajo_Click", null, EventArgs.Empty);
+            Assert.Equal(0, Vista(ctl).DataRowCount);
+        }
+
+        [Fact]
         public void DesasignarAnularYMarcarComoLeidaCambianLaTareaYLaQuitanDeLaGrilla()
         {
             int asignada = Tarea("74", 2, 2), anulada = Tarea("74", 2), hecha = Tarea("74", 2, 1, true), pendiente = Tarea("74", 2, 1);
@@ -266,6 +274,20 @@ namespace Administracion_de_Ruteros.Tests
             Assert.Equal(true, Escalar("SELECT es_leido FROM administracion_ruteros.tareas_rutero WHERE id = :id", ("id", hecha)));
         }
 
+        [Fact]
+        public void MarcarComoVistoConLaConexionCaidaAvisaYDejaLaTarjeta()
+        {
+            int hecha = Tarea("82", 2, 1, true, "hora_check_in = now()");
+            var caida = Program.Conectar();
+            var realizadas = new ctlTareaRealizadas();
+            realizadas.CargarControl(caida, "82");
+            caida.Close();
+            var vista = (ColumnView)Campo<GridControl>(realizadas, "gridTareasRealizadas").MainView;
+            Assert.Single(Responder(() => vista.PulsarCelda(0, Campo<GridColumn>(realizadas, "colmarcado"))));
+            Assert.Equal(1, vista.DataRowCount);
+            Assert.Equal(false, Escalar("SELECT es_leido FROM administracion_ruteros.tareas_rutero WHERE id = :id", ("id", hecha)));
+        }
+
         static int Cliente(string pSucursal, int pCola, decimal pMonto, string pCliente) =>
             Tarea(pSucursal, pCola, pExtra: $"monto = {pMonto}, nombre_cliente = '{pCliente}', asignado_por = '1001'");
 
@@ -294,6 +316,28 @@ namespace Administracion_de_Ruteros.Tests
             Clic(Campo<SimpleButton>(ctl, "cmdCargarDatos"));
             Assert.Contains("79 Viejo 1", filas());
             Assert.Contains("80 Tres 1", filas());
+        }
+
+        [Fact]
+        public void ConsultarElReporteDeClientesConFechasEnEspanolTraeElRango()
+        {
+            Rutero("84");
+            Cliente("84", 2, 10, "Enero");
+            Escalar("UPDATE administracion_ruteros.tareas_rutero SET fecha_posteo = '2026-01-20 10:00' WHERE sucursal = '84'");
+            CultureInfo antes = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("es-HN");
+            try
+            {
+                using (var frm = new frmReporteTareasClientes(Conexion, "84", 1))
+                {
+                    var ctl = Campo<ctlDetalleTareasClientes>(frm, "ctlDetalleTareasClientes1");
+                    Campo<DateEdit>(ctl, "dateDesde").EditValue = new DateTime(2026, 1, 20);
+                    Assert.Empty(Responder(() => Clic(Campo<SimpleButton>(ctl, "cmdCargarDatos"))));
+                    var vista = Campo<GridView>(ctl, "gridView1");
+                    Assert.Equal(new object[] { 1, "Enero" }, new object[] { vista.DataRowCount, vista.GetDataRow(0)["cliente"] });
+                }
+            }
+            finally { CultureInfo.CurrentCulture = antes; }
         }
 
         [Fact]

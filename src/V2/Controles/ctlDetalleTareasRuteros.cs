@@ -363,9 +363,10 @@ namespace Administracion_de_Ruteros.V2.Controles
         }
 
         /// <summary>
-        /// Failures are shown in a message box and not rethrown.
+        /// Failures are shown in a message box and not rethrown; the result says whether the call
+        /// succeeded.
         /// </summary>
-        public void DesasignarTarea(int pDetalleTareaID)
+        public bool DesasignarTarea(int pDetalleTareaID)
         {
             if (Pro_Conexion.State != ConnectionState.Open)
                 Pro_Conexion.Open();
@@ -379,17 +380,20 @@ namespace Administracion_de_Ruteros.V2.Controles
 
                 cmd_desasignar_tarea.Parameters.Add("p_detalle_tarea_id", PgSqlType.Integer).Value = pDetalleTareaID;
                 cmd_desasignar_tarea.ExecuteNonQuery();
+                return true;
             }
             catch (Exception eDesasignarTarea)
             {
                 MessageBox.Show("Algo salió mal en el momento de quitar asignación de tarea. " + eDesasignarTarea.Message, "GALNELIN");
+                return false;
             }
         }
 
         /// <summary>
-        /// Failures are shown in a message box and not rethrown.
+        /// Failures are shown in a message box and not rethrown; the result says whether the call
+        /// succeeded.
         /// </summary>
-        public void AnularTarea(int pDetalleTareaId)
+        public bool AnularTarea(int pDetalleTareaId)
         {
             if (Pro_Conexion.State != System.Data.ConnectionState.Open)
                 Pro_Conexion.Open();
@@ -404,10 +408,12 @@ namespace Administracion_de_Ruteros.V2.Controles
                 comando_anular.Parameters.Add("p_id", PgSqlType.Integer).Value = pDetalleTareaId;
 
                 comando_anular.ExecuteNonQuery();
+                return true;
             }
             catch (Exception eAnularTarea)
             {
                 MessageBox.Show("Algo salió mal en el momento de anular la tarea." + eAnularTarea.Message, "GALNELIN");
+                return false;
             }
         }
 
@@ -566,6 +572,7 @@ namespace Administracion_de_Ruteros.V2.Controles
             if (Pro_Conexion.State != ConnectionState.Open)
                 Pro_Conexion.Open();
 
+            PgSqlDataReader rd_configuracion = null;
             try
             {
                 PgSqlCommand cmd_filtro_configuracion = new PgSqlCommand(
@@ -574,7 +581,7 @@ namespace Administracion_de_Ruteros.V2.Controles
                                                                                                           );", Pro_Conexion);
 
                 cmd_filtro_configuracion.Parameters.Add("p_id_tiempo", PgSqlType.Integer).Value = 7;
-                PgSqlDataReader rd_configuracion = cmd_filtro_configuracion.ExecuteReader();
+                rd_configuracion = cmd_filtro_configuracion.ExecuteReader();
 
                 if (rd_configuracion.Read())
                 {
@@ -589,6 +596,8 @@ namespace Administracion_de_Ruteros.V2.Controles
             }
             catch (Exception ex)
             {
+                // A failed read or Interval setter lands here with the reader still open.
+                if (rd_configuracion != null) rd_configuracion.Close();
                 MessageBox.Show(ex.Message, "GALNELIN");
             }
         }
@@ -749,6 +758,7 @@ namespace Administracion_de_Ruteros.V2.Controles
             if (Pro_Conexion.State != ConnectionState.Open)
                 Pro_Conexion.Open();
 
+            PgSqlDataReader dr_fusible = null;
             try
             {
                 PgSqlCommand cmd_fusible = new PgSqlCommand(
@@ -757,7 +767,7 @@ namespace Administracion_de_Ruteros.V2.Controles
                                                                                              );", this.Pro_Conexion);
 
                 cmd_fusible.Parameters.Add("p_sucursal", PgSqlType.VarChar).Value = Pro_Sucursal;
-                PgSqlDataReader dr_fusible = cmd_fusible.ExecuteReader();
+                dr_fusible = cmd_fusible.ExecuteReader();
  
                 while (dr_fusible.Read())
                 {
@@ -795,6 +805,8 @@ namespace Administracion_de_Ruteros.V2.Controles
             }
             catch (Exception ex)
             {
+                // A row that fails to read lands here with the reader still open.
+                if (dr_fusible != null) dr_fusible.Close();
                 MessageBox.Show("ALGO SALIÓ MAL CON LA CARGA DE DATOS EN FUSIBLE: " + ex.Message, "GALNELIN");
             }
         }
@@ -958,8 +970,8 @@ namespace Administracion_de_Ruteros.V2.Controles
             BandedGridView view = adDetalle_Tareas;
             view.GridControl.Focus();
             int rowHandle = view.FocusedRowHandle;
-            // Stops on the last data row.
-            if (rowHandle >= view.DataRowCount - 1) return;
+            // Stops on the last data row and on negative handles.
+            if (rowHandle < 0 || rowHandle >= view.DataRowCount - 1) return;
             DataRow row1 = view.GetDataRow(rowHandle);
             DataRow row2 = view.GetDataRow(rowHandle + 1);
             object vt = row1[OrderFieldName];
@@ -974,15 +986,15 @@ namespace Administracion_de_Ruteros.V2.Controles
         #region Botones
 
         /// <summary>
-        /// Removes the row from the grid without reloading. Any exception, including a null focused
-        /// row, is silently ignored.
+        /// Once the unassign succeeds, removes the row from the grid without reloading. Any
+        /// exception, including a null focused row, is silently ignored.
         /// </summary>
         private void cmdDesasignarTarea_Click(object sender, EventArgs e)
         {
             try
             {
                 v_fila_seleccionada = (dsTareasRuteroV2.dtDetalleTareasRow)adDetalle_Tareas.GetFocusedDataRow();
-                DesasignarTarea(v_fila_seleccionada.id_detalle_tarea);
+                if (!DesasignarTarea(v_fila_seleccionada.id_detalle_tarea)) return;
                 this.adDetalle_Tareas.DeleteRow(adDetalle_Tareas.FocusedRowHandle);
 
                 if (TareaReasignada != null) TareaReasignada(sender, e);
@@ -999,7 +1011,7 @@ namespace Administracion_de_Ruteros.V2.Controles
             // Completed tasks cannot be cancelled. The click does nothing for them.
             if (!v_fila_seleccionada.tarea_completada)
             {
-                AnularTarea(v_fila_seleccionada.id_detalle_tarea);
+                if (!AnularTarea(v_fila_seleccionada.id_detalle_tarea)) return;
                 this.adDetalle_Tareas.DeleteRow(adDetalle_Tareas.FocusedRowHandle);
 
                 if (TareaEliminada != null) TareaEliminada(new Object(), new EventArgs());
@@ -1149,7 +1161,8 @@ namespace Administracion_de_Ruteros.V2.Controles
             }
             if (e.Column == colnombreRutero)
             {
-                if (v_FilaTieneRutero.Contains(e.RowHandle))
+                // The list holds DataTable positions, so the handle is turned into its row's position.
+                if (v_FilaTieneRutero.Contains(dsTareasRuteroV21.dtDetalleTareas.Rows.IndexOf(adDetalle_Tareas.GetDataRow(e.RowHandle))))
                 {
                     e.Appearance.BackColor = Color.ForestGreen;
                     e.Appearance.ForeColor = Color.White;

@@ -17,7 +17,8 @@ namespace Administracion_de_Ruteros.V2.Controles
 
         private void InitializeComponent()
         {
-            this.tmrParpadeo = new System.Windows.Forms.Timer();
+            this.components = new System.ComponentModel.Container();
+            this.tmrParpadeo = new System.Windows.Forms.Timer(this.components);
             this.lblValor = new System.Windows.Forms.Label();
             this.pic_circulo = new DevExpress.XtraEditors.PictureEdit();
             ((System.ComponentModel.ISupportInitialize)(this.pic_circulo.Properties)).BeginInit();

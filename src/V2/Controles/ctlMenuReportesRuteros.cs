@@ -44,6 +44,7 @@ namespace Administracion_de_Ruteros.V2.Controles
         {
                 Administracion_de_Ruteros.ReporteTareasRuteros.Frm_Reporte_Tareas frm = new Administracion_de_Ruteros.ReporteTareasRuteros.Frm_Reporte_Tareas(Pro_Conexion, Pro_sucursal);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         /// <summary>
@@ -68,12 +69,14 @@ namespace Administracion_de_Ruteros.V2.Controles
         {
             frmReporteTareasClientes frm = new frmReporteTareasClientes(Pro_Conexion, Pro_sucursal,1);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void cmdAsignacion_Click_1(object sender, EventArgs e)
         {
             frmReporteTareasClientes frm = new frmReporteTareasClientes(Pro_Conexion, Pro_sucursal, 2);
             frm.ShowDialog();
+            frm.Dispose();
         }
     }
 }

@@ -246,18 +246,19 @@ namespace Administracion_de_Ruteros.V2.Controles
 
         /// <summary>
         /// The sender is the task id boxed as an int, not a control; any other sender type throws
-        /// in the cast and is silently swallowed by the empty catch, so no popup appears.
+        /// in the cast, which lands in the catch: no popup appears and a message says so.
         /// </summary>
         private void CtlDetalleTareasRuteros1_EditarInformacion(object sender, EventArgs e)
         {
             if (Pro_Conexion.State != ConnectionState.Open)
                 Pro_Conexion.Open();
+            PgSqlDataReader reader = null;
             try
             {
                 Pro_TareaId = (int)sender;
                 PgSqlCommand comando = new PgSqlCommand("select * from administracion_ruteros.ft_consultar_detalle_tarea_ventas_mostrador(:p_tarea_id);", Pro_Conexion);
                 comando.Parameters.Add("p_tarea_id", PgSqlType.Int).Value = Pro_TareaId;
-                PgSqlDataReader reader = comando.ExecuteReader();
+                reader = comando.ExecuteReader();
                 // If the query returns several rows the last one wins; if it returns none the text
                 // boxes keep the previous task's values, yet the popup is still shown.
                 while (reader.Read())
@@ -273,9 +274,11 @@ namespace Administracion_de_Ruteros.V2.Controles
                 picActualizado.Visible = false;
                 popupActualizarDatos.ShowPopup();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                // A column that fails to read lands here with the reader still open.
+                if (reader != null) reader.Close();
+                MessageBox.Show("Algo salió mal al cargar los datos de contacto " + ex.Message, "GALNELIN");
             }
         }
 
@@ -460,6 +463,7 @@ namespace Administracion_de_Ruteros.V2.Controles
             ClickOnFusible = 2;
             #region Llenando los ruteros que están unicamente en la ruta
 
+            PgSqlDataReader reader = null;
             try
             {
                 //le asigna la sentencia sql.
@@ -468,7 +472,7 @@ namespace Administracion_de_Ruteros.V2.Controles
                 commandRuteros.Parameters.Add("p_sucursal", PgSqlType.VarChar).Value = Pro_Sucursal;
                 //le asigna los datos a el reader.
                 int ruteroID;
-                PgSqlDataReader reader = commandRuteros.ExecuteReader();
+                reader = commandRuteros.ExecuteReader();
                 while (reader.Read())
                 {
                     ruteroID = reader.GetInt32(0); //el int que encontro sql.
@@ -485,8 +489,8 @@ namespace Administracion_de_Ruteros.V2.Controles
                     // CargarDatosThread to show them again.
                     if (string.IsNullOrEmpty(ult.Caption) == false)
                     {
-                        // A non-numeric caption throws in Convert.ToInt32, which the empty catch
-                        // swallows and leaves the remaining tiles in their previous visibility.
+                        // A non-numeric caption throws in Convert.ToInt32, which lands in the catch
+                        // and leaves the remaining tiles in their previous visibility.
                         if (vRuteroEncontrado.Contains(Convert.ToInt32(ult.Caption)))
                         {
                             ult.Visible = true;
@@ -503,8 +507,11 @@ namespace Administracion_de_Ruteros.V2.Controles
                 reader.Close();
                 reader.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                // A row that fails to read lands here with the reader still open.
+                if (reader != null) reader.Close();
+                MessageBox.Show("Algo salió mal al cargar los ruteros sin regresar " + ex.Message, "GALNELIN");
             }
 
 
@@ -529,6 +536,7 @@ namespace Administracion_de_Ruteros.V2.Controles
             
             #region Llenando los ruteros que están unicamente en la ruta
 
+            PgSqlDataReader reader = null;
             try
             {
                 //le asigna la sentencia sql.
@@ -538,7 +546,7 @@ namespace Administracion_de_Ruteros.V2.Controles
 
                 //le asigna los datos a el reader.
                 int ruteroID;
-                PgSqlDataReader reader = commandRuteros.ExecuteReader();
+                reader = commandRuteros.ExecuteReader();
                 while (reader.Read())
                 {
                     ruteroID = reader.GetInt32(0); //el int que encontro sql.
@@ -567,6 +575,8 @@ namespace Administracion_de_Ruteros.V2.Controles
             }
             catch (Exception)
             {
+                // A row that fails to read lands here with the reader still open.
+                if (reader != null) reader.Close();
             }
             #endregion
             this.timerRutero.Start();

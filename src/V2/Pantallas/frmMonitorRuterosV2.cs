@@ -23,13 +23,6 @@ namespace Administracion_de_Ruteros.V2.Pantallas
             ctlPrincipal1.ConstruirControl(Pro_Conexion, Pro_Sucursal, Pro_Usuario);
         }
 
-        ~frmMonitorRuterosV2()
-        {
-            Pro_Conexion.Close();
-            Pro_Conexion.Dispose();
-            Pro_Conexion = null;
-        }
-
         private void frmMonitorRuterosV2_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The connection comes from the caller, so closing it here closes it for every screen

@@ -113,7 +113,7 @@ namespace Administracion_de_Ruteros.V2.Controles.Popus
             // colhora_salida
             // 
             this.colhora_salida.Caption = "HORA SALIDA";
-            this.colhora_salida.DisplayFormat.FormatString = "hh:mm: tt";
+            this.colhora_salida.DisplayFormat.FormatString = "hh:mm tt";
             this.colhora_salida.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colhora_salida.FieldName = "hora_salida";
             this.colhora_salida.LayoutViewField = this.layoutViewField_colhora_salida;

@@ -66,16 +66,19 @@ namespace Administracion_de_Ruteros.V2.Controles.Popus
         {
 
             dsFusibles.dtTareasRealizadasRow row = this.layoutView1.GetFocusedDataRow() as dsFusibles.dtTareasRealizadasRow;
+            PgSqlTransaction transaccion = null;
 
             try
             {
+                // The update runs inside the transaction, so the rollback below undoes it.
+                transaccion = Conexion.BeginTransaction();
                 PgSqlCommand cmd = new PgSqlCommand("SELECT * FROM administracion_ruteros.ft_marcar_como_leido(:p_id_tarea, :p_estado)", Conexion);
 
                 cmd.Parameters.Add("p_id_tarea", PgSqlType.Int).Value = row.id_tarea;
                 cmd.Parameters.Add("p_estado", PgSqlType.Boolean).Value = true;
 
                 cmd.ExecuteNonQuery();
-                Conexion.BeginTransaction().Commit();
+                transaccion.Commit();
 
                 // The card is removed only after the database call returns; if the call throws,
                 // the card stays.
@@ -83,7 +86,8 @@ namespace Administracion_de_Ruteros.V2.Controles.Popus
             }
             catch (Exception error)
             {
-                Conexion.BeginTransaction().Rollback();
+                // Null when the transaction could not even start, e.g. on a dropped connection.
+                if (transaccion != null) transaccion.Rollback();
                 MessageBox.Show("ERROR EN ACTUALIZAR COMO LEIDO \n" + error);
             }
 

@@ -180,8 +180,8 @@ namespace Administracion_de_Ruteros.V2.Reporte.Control
                     {
                         cmdEstadis.Parameters.Add("p_sucursal", PgSqlType.VarChar).Value = cmbIdSucursal.Text;
                     }
-                    cmdEstadis.Parameters.Add("p_desde", PgSqlType.VarChar).Value = dateDesde.Text;
-                    cmdEstadis.Parameters.Add("p_hasta", PgSqlType.VarChar).Value = DateHasta.Text;
+                    cmdEstadis.Parameters.Add("p_desde", PgSqlType.Date).Value = dateDesde.Text;
+                    cmdEstadis.Parameters.Add("p_hasta", PgSqlType.Date).Value = DateHasta.Text;
                     PgSqlDataAdapter da = new PgSqlDataAdapter(cmdEstadis);
                     da.Fill(dsReporteTareasClientesxsd.dtClientes);
                     grdTareasClientes.DataSource = dsReporteTareasClientesxsd.dtClientes;
@@ -217,6 +217,7 @@ namespace Administracion_de_Ruteros.V2.Reporte.Control
             }
             catch (Exception ex)
             {
+                Cursor = Cursors.Arrow;
                 MessageBox.Show("Algo salió mal al cargar los datos. \n" + ex);
             }
         }
@@ -227,10 +228,10 @@ namespace Administracion_de_Ruteros.V2.Reporte.Control
 
             if (save.ShowDialog() == DialogResult.OK)
             {
-                // The extension is appended to whatever name the dialog returns. The file is then
-                // opened with the program associated with .xlsx; with none, a message says so and
-                // the file stays written.
-                string Ruta = save.FileName + ".xlsx";
+                // The extension is appended unless the name the dialog returns already has it. The
+                // file is then opened with the program associated with .xlsx; with none, a message
+                // says so and the file stays written.
+                string Ruta = save.FileName.EndsWith(".xlsx", StringComparison.OrdinalIgnoreCase) ? save.FileName : save.FileName + ".xlsx";
                 grdTareasClientes.ExportToXlsx(Ruta);
                 try
                 {
