@@ -49,7 +49,7 @@ namespace Administracion_de_Ruteros.V2.Controles
         /// </summary>
         public ArrayList v_FilasSeleccionadas = new ArrayList();
         /// <summary>
-        /// Holds positions in the DataTable. RowCellStyle compares them with grid row handles.
+        /// Holds positions in the DataTable. RowCellStyle looks up the position of each grid row's data row.
         /// </summary>
         ArrayList v_FilaTieneRutero = new ArrayList();
         public FILTROS_PARA_TAREAS Pro_Filtro_Tareas;
