@@ -247,8 +247,9 @@ namespace Administracion_de_Ruteros
                     string sHoraCompleta = iHora.Value + "" + this.dHora.Value + ":" + iMinutos.Value + "" + dMinutos.Value + " " + sTarde;
                     DateTime dHora = Convert.ToDateTime(sFecha + " " + sHoraCompleta);
                     // A courier ID of 0 is sent as NULL, so the task is saved with no courier
-                    // assigned.
-                    InsertarTarea(Convert.ToInt32(txtTareaIDint.Value), 0, UserActual.CodigoEmpleado, DescripcionAlterna, 1, sSucursal, dHora, txtDireccion.Text);
+                    // assigned. A failed insert has shown its error, and the dialog stays open.
+                    if (!InsertarTarea(Convert.ToInt32(txtTareaIDint.Value), 0, UserActual.CodigoEmpleado, DescripcionAlterna, 1, sSucursal, dHora, txtDireccion.Text))
+                        return;
 
                     CajaDialogo.Information("¡Tarea Creada con Exito!");
                     this.DialogResult = DialogResult.OK;
@@ -265,10 +266,11 @@ namespace Administracion_de_Ruteros
             }
         }
 
-        private void InsertarTarea(int pTareaID, int pRuteroID, string pAsignadoPor, string pDescripcionAlterna, int pTipoCola, string pSucursal, DateTime fecha_hora_entrega_solicitada, string pDireccion)
+        private bool InsertarTarea(int pTareaID, int pRuteroID, string pAsignadoPor, string pDescripcionAlterna, int pTipoCola, string pSucursal, DateTime fecha_hora_entrega_solicitada, string pDireccion)
         {
             // The transaction begins on the shared connection, which must already be open. Any
-            // failure is rolled back and reported here instead of being rethrown.
+            // failure is rolled back and reported here instead of being rethrown, and false is
+            // returned.
             PgSqlTransaction psTransaction = psConnection.BeginTransaction();
             try
             {
@@ -296,12 +298,13 @@ namespace Administracion_de_Ruteros
                 psCommand.ExecuteScalar();
 
                 psTransaction.Commit();
-
+                return true;
             }
             catch (Exception ex)
             {
                 psTransaction.Rollback();
                 CajaDialogo.Error("¡No se pudo guardar la tarea seleccionada! ", ex);
+                return false;
             }
         }
 

@@ -155,11 +155,11 @@ namespace Administracion_de_Ruteros
         private void CargarDatos()
         {
             PgSqlCommand pcommand;
+            PgSqlDataReader pReader = null;
 
             try
             {
                 tlOpciones.Tiles.Clear();
-                PgSqlDataReader pReader;
                 pcommand = new PgSqlCommand("select * from administracion_ruteros.ft_carga_set_de_tareas_rutero_habilitadas();", psConnection);
 
                 pReader = pcommand.ExecuteReader();
@@ -189,6 +189,12 @@ namespace Administracion_de_Ruteros
             catch (Exception ex)
             {
                 Core.Clases.CajaDialogo.CajaDialogo.Error("¡No se pudo cargar el detalle de tareas!\n frmMantenimientoDeListaDeTareas, Función: CargarDatos", ex);
+            }
+            finally
+            {
+                // Closed also when a row fails, so the shared connection is free again.
+                if (pReader != null)
+                    pReader.Close();
             }
         }
 
@@ -530,7 +536,7 @@ namespace Administracion_de_Ruteros
                     // The row is updated in place, so no reload is needed.
                     e.Cell.Row.CellAppearance.BackColor = Color.White;
                     e.Cell.Row.CellAppearance.FontData.Strikeout = Infragistics.Win.DefaultableBoolean.False;
-                    e.Cell.Row.Cells["tarea_completada"].Value = true;
+                    e.Cell.Row.Cells["tarea_completada"].Value = false;
                     e.Cell.Row.Cells["estado"].Value            = 1;
                 }
                 else
@@ -546,7 +552,7 @@ namespace Administracion_de_Ruteros
                     ActualizaRutero_AsignadoPor_Completada(Convert.ToInt32(e.Cell.Row.Cells["id"].Value), 2);
                     e.Cell.Row.CellAppearance.BackColor = Color.LightGray;
                     e.Cell.Row.CellAppearance.FontData.Strikeout = Infragistics.Win.DefaultableBoolean.True;
-                    e.Cell.Row.Cells["tarea_completada"].Value = false;
+                    e.Cell.Row.Cells["tarea_completada"].Value = true;
                     e.Cell.Row.Cells["estado"].Value = 2;
                 }
                 else
@@ -820,9 +826,9 @@ namespace Administracion_de_Ruteros
                 rpt.Run();
                 GrapeCity.ActiveReports.PrintExtension.Print(rpt.Document, false, false);
             }
-            catch
+            catch (Exception ex)
             {
-
+                Core.Clases.CajaDialogo.CajaDialogo.Error("¡No se pudo imprimir la hoja de tareas!", ex);
             }
         }
 
@@ -846,8 +852,9 @@ namespace Administracion_de_Ruteros
                         PgSqlTransaction ltransaction   = psConnection.BeginTransaction();
                         try
                         {
-                            // The lote is stamped with the time from Tools.Now(psConnection). The
-                            // id is 0 if the lote could not be created.
+                            // The lote is stamped with the time from Tools.Now(psConnection). A
+                            // failure here or in a detail is shown and passed on, so nothing is
+                            // committed.
                             int lv_LoteID = InsertLoteTareas(lFormRutero.Rutero.ID, Galnelin.Core.Tools.Now(psConnection));
 
                             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in gr_administrador_de_tareas.Rows)
@@ -912,7 +919,7 @@ namespace Administracion_de_Ruteros
                     try
                     {
                         // The returned scalar is used as the lote id for every task update below.
-                        // It is 0 if the call failed.
+                        // A failure here or in a task update is shown and passed on to the catch.
                         int lv_LoteID = ActualizarCheckIn(lFormRuteroCkeckIn.Rutero.ID, Galnelin.Core.Tools.Now(psConnection));
 
                         foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in gr_administrador_de_tareas.Rows)
@@ -925,9 +932,11 @@ namespace Administracion_de_Ruteros
                         }
                         ltransaction.Commit();
                     }
-                    catch( Exception )
+                    catch( Exception ex )
                     {
                         ltransaction.Rollback();
+                        Core.Clases.CajaDialogo.CajaDialogo.Error("¡No se pudo guardar la informacion!", ex);
+                        return;
                     }
 
                     cmdMarcarEntrada.Enabled = false;
@@ -961,6 +970,7 @@ namespace Administracion_de_Ruteros
             catch (Exception ex)
             {
                 Core.Clases.CajaDialogo.CajaDialogo.Error("¡No se pudo guardar el estado de las tareas!", ex);
+                throw;
             }
         }
 
@@ -1026,6 +1036,7 @@ namespace Administracion_de_Ruteros
                 catch (Exception ex)
                 {
                     Core.Clases.CajaDialogo.CajaDialogo.Error("¡No se pudo insertar el log del estada para tracking! ", ex);
+                    throw;
                 }
                 
             }
@@ -1045,6 +1056,7 @@ namespace Administracion_de_Ruteros
             catch (Exception ex)
             {
                 Core.Clases.CajaDialogo.CajaDialogo.Error("¡No se pudo guardar el log de tracking! \nCaso entrega de producto Rutero, Requisiciones", ex);
+                throw;
             }
         }
 
@@ -1068,7 +1080,7 @@ namespace Administracion_de_Ruteros
             catch (Exception ex)
             {
                 Core.Clases.CajaDialogo.CajaDialogo.Error("¡No se pudo guardar la tarea para este lote! " + p_lote_id.ToString(), ex);
-                return;
+                throw;
             }
         }
 
@@ -1096,7 +1108,7 @@ namespace Administracion_de_Ruteros
 
         private int InsertLoteTareas (int p_rutero_id, DateTime pCheckOut)
         {
-            // Returns 0 when the lote could not be created.
+            // A failure to create the lote is shown and passed on to the caller.
             int ReturnLoteID = 0;
             try
             {
@@ -1110,6 +1122,7 @@ namespace Administracion_de_Ruteros
             catch (Exception ex)
             {
                 Core.Clases.CajaDialogo.CajaDialogo.Error("¡No se pudo crear el Lote de tareas!", ex);
+                throw;
             }
 
             return ReturnLoteID;
@@ -1130,6 +1143,7 @@ namespace Administracion_de_Ruteros
             catch (Exception ex)
             {
                 Core.Clases.CajaDialogo.CajaDialogo.Error("¡No se pudo crear el Lote de tareas!", ex);
+                throw;
             }
 
             return ReturnRuteroID;
@@ -1252,9 +1266,10 @@ namespace Administracion_de_Ruteros
                 DialogResult = DialogResult.OK;
                 this.Close();
             }
-            catch(Exception )
+            catch(Exception ex)
             {
                 ltransaction.Rollback();
+                Core.Clases.CajaDialogo.CajaDialogo.Error("¡No se pudieron guardar las tareas!", ex);
             }
         }
 
@@ -1274,6 +1289,7 @@ namespace Administracion_de_Ruteros
             catch (Exception ex)
             {
                 Core.Clases.CajaDialogo.CajaDialogo.Error("¡No se guardar el set de tareas!", ex);
+                throw;
             }
         }
 

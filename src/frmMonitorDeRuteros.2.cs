@@ -110,22 +110,23 @@ namespace Administracion_de_Ruteros
                         int RuteroSeleccionado = f.RuteroSeleccionadoID;
 
                         //3: ASIGNAR
-                        ReasignarTarea(TareaID, RuteroSeleccionado);
+                        bool Reasignada = ReasignarTarea(TareaID, RuteroSeleccionado);
                         // The refresh runs before reasignarUnPaso, so the grids are reloaded first
                         // and the follow-up step then works on the task ID, not on the grid row.
                         cmdActualizar_Click(sender, e);
 
-                        reasignarUnPaso(TareaID);
+                        if (Reasignada)
+                            reasignarUnPaso(TareaID);
                     }
                     break;
                 case "eliminar":
                     if (Core.Clases.CajaDialogo.CajaDialogo.Question("¿Desea Eliminar ésta tarea?")
                         == DialogResult.Yes)
                     {
-                        EliminarTarea(TareaID);
-                        // The call center counter is decremented on every confirmed delete, so it
-                        // must stay in step with rows removed from this grid.
-                        TareaUno--;
+                        // The call center counter is decremented on every delete that went through,
+                        // so it stays in step with rows removed from this grid.
+                        if (EliminarTarea(TareaID))
+                            TareaUno--;
                     }
                     break;
                 case "tracking":
@@ -212,10 +213,11 @@ namespace Administracion_de_Ruteros
                                 int RuteroSeleccionado = pfResRut.RuteroSeleccionadoID;
 
                                 //3: ASIGNAR
-                                ReasignarTarea(TareaID, RuteroSeleccionado);
+                                bool Reasignada = ReasignarTarea(TareaID, RuteroSeleccionado);
                                 cmdActualizar_Click(sender, e);
 
-                                reasignarUnPaso(TareaID);
+                                if (Reasignada)
+                                    reasignarUnPaso(TareaID);
                             }//Cuando se reasigna el rutero.
                         }//Cuando no se tenia ningun rutero antes de ahora.
                         else
@@ -246,10 +248,11 @@ namespace Administracion_de_Ruteros
                                         int RuteroSeleccionado = pfResRut.RuteroSeleccionadoID;
 
                                         //3: ASIGNAR
-                                        ReasignarTarea(TareaID, RuteroSeleccionado);
+                                        bool Reasignada = ReasignarTarea(TareaID, RuteroSeleccionado);
                                         cmdActualizar_Click(sender, e);
 
-                                        reasignarUnPaso(TareaID);
+                                        if (Reasignada)
+                                            reasignarUnPaso(TareaID);
                                     }//Cuando se reasigna el rutero.
                                 }//Cuando se puede reasignar el rutero porque faltaba que hiciera el Check Out
                             }//Se recupero el resumen del rutero
@@ -262,10 +265,10 @@ namespace Administracion_de_Ruteros
                     if (Core.Clases.CajaDialogo.CajaDialogo.Question("¿Desea Eliminar ésta tarea?")
                         == DialogResult.Yes)
                     {
-                        EliminarTarea(TareaID);
                         // The requisitions counter is decremented to match the removed row, just
                         // as TareaUno is for the call center grid.
-                        TareaDos--;
+                        if (EliminarTarea(TareaID))
+                            TareaDos--;
                     }
                     break;
                 case "tracking":
@@ -297,18 +300,24 @@ namespace Administracion_de_Ruteros
             decimal dLat = 0;
             decimal dLon = 0;
             string sNombreP = " ";
-            if (prgReader.Read())
+            try
             {
-                // Column 0 is read and thrown away; only latitude, longitude and name in columns 1
-                // to 3 are used.
-                prgReader.GetInt32(0);
-                dLat = prgReader.GetDecimal(1);
-                dLon = prgReader.GetDecimal(2);
-                sNombreP = prgReader.GetString(3);
+                if (prgReader.Read())
+                {
+                    // Column 0 is read and thrown away; only latitude, longitude and name in columns 1
+                    // to 3 are used.
+                    prgReader.GetInt32(0);
+                    dLat = prgReader.GetDecimal(1);
+                    dLon = prgReader.GetDecimal(2);
+                    sNombreP = prgReader.GetString(3);
+                }
             }
-            // The reader is closed before the map form opens, so the shared connection is free for
-            // the queries that form may run.
-            prgReader.Close();
+            finally
+            {
+                // The reader is closed before the map form opens, also when a read fails, so the
+                // shared connection is free for the queries that form may run.
+                prgReader.Close();
+            }
 
             MapaTalleres.frmDetectarCoordenadasEnMapaTaller pMapa = new MapaTalleres.frmDetectarCoordenadasEnMapaTaller(sNombreP, Convert.ToDouble(dLat), Convert.ToDouble(dLon), psConnection, sSucursal);
             pMapa.Show();

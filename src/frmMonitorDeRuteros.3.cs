@@ -31,17 +31,17 @@ namespace Administracion_de_Ruteros
                             TimeSpan Interval_trimestre = new TimeSpan(Interval_check.Days, Interval_check.Hours, Interval_check.Minutes, Interval_check.Seconds+1);
                             Fila.Cells["interval_check"].Value = Interval_trimestre.ToString();
                             string tiempo = "TE:  ";
-                            // The text shows only the Hours part, which is 0 to 23. Whole days
-                            // appear only in interval_check, so 25 hours reads as "1 hora".
-                            if(Interval_trimestre.Hours>0)
+                            // The text counts whole hours, days included, so 25 hours reads as
+                            // "25 horas".
+                            if((int)Interval_trimestre.TotalHours>0)
                             {
-                                if(Interval_trimestre.Hours==1)
+                                if((int)Interval_trimestre.TotalHours==1)
                                 {
-                                    tiempo =tiempo+ Interval_trimestre.Hours.ToString() + " hora ";
+                                    tiempo =tiempo+ ((int)Interval_trimestre.TotalHours).ToString() + " hora ";
                                 }
                                 else
                                 {
-                                    tiempo = tiempo + Interval_trimestre.Hours.ToString() + " horas ";
+                                    tiempo = tiempo + ((int)Interval_trimestre.TotalHours).ToString() + " horas ";
                                 }
                             }
                             tiempo = tiempo + Interval_trimestre.Minutes.ToString() + " min ";
@@ -60,15 +60,15 @@ namespace Administracion_de_Ruteros
                         TimeSpan Interval_trimestre = new TimeSpan(Interval.Days, Interval.Hours, Interval.Minutes, Interval.Seconds);
                         Fila.Cells["interval_check"].Value = Interval_trimestre.ToString();
                         string tiempo = "TE:  "; 
-                        if (Interval_trimestre.Hours > 0)
+                        if ((int)Interval_trimestre.TotalHours > 0)
                         {
-                            if (Interval_trimestre.Hours == 1)
+                            if ((int)Interval_trimestre.TotalHours == 1)
                             {
-                                tiempo = tiempo + Interval_trimestre.Hours.ToString() + " hora ";
+                                tiempo = tiempo + ((int)Interval_trimestre.TotalHours).ToString() + " hora ";
                             }
                             else
                             {
-                                tiempo = tiempo + Interval_trimestre.Hours.ToString() + " horas ";
+                                tiempo = tiempo + ((int)Interval_trimestre.TotalHours).ToString() + " horas ";
                             }
                         }
                         tiempo = tiempo + Interval_trimestre.Minutes.ToString() + " min ";
@@ -150,9 +150,9 @@ namespace Administracion_de_Ruteros
                 frm.Habilitado_Para_PintarPunto = false;
                 frm.Show();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                                
+                Core.Clases.CajaDialogo.CajaDialogo.Error("¡No se pudo abrir el mapa de los ruteros!", ex);
             }
             
 

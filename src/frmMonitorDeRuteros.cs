@@ -677,7 +677,7 @@ namespace Administracion_de_Ruteros
         /// Deletes one task in a transaction on the main connection, then reloads the monitor. The
         /// reload runs only after a successful commit.
         /// </summary>
-        private void EliminarTarea(Int32 pID)
+        private bool EliminarTarea(Int32 pID)
         {
 
             PgSqlTransaction vTransaccionEnCurso = psConnection.BeginTransaction();
@@ -696,7 +696,7 @@ namespace Administracion_de_Ruteros
                 object sender = new object();
                 EventArgs e = new EventArgs();
                 cmdActualizar_Click(sender, e);
-
+                return true;
             }
             catch (Exception e)
             {
@@ -704,6 +704,7 @@ namespace Administracion_de_Ruteros
                 vTransaccionEnCurso.Rollback();
 
                 Core.Clases.CajaDialogo.CajaDialogo.Error("¡No se pudo eliminar la tarea! ", e);
+                return false;
             }
 
 
@@ -804,13 +805,14 @@ namespace Administracion_de_Ruteros
                     {
                         Int32 vRuteroId = objforma.RuteroSeleccionadoID;
 
-                        ReasignarTarea(vTareaId, vRuteroId);
+                        bool vReasignada = ReasignarTarea(vTareaId, vRuteroId);
 
                         cmdActualizar_Click(sender, e);
 
-                        // This runs after ReasignarTarea has committed. A failure here does not
-                        // undo the reassignment.
-                        reasignarUnPaso(vTareaId);
+                        // This runs only after ReasignarTarea has committed. A failure here does
+                        // not undo the reassignment.
+                        if (vReasignada)
+                            reasignarUnPaso(vTareaId);
                     }
 
                     break;
@@ -819,13 +821,12 @@ namespace Administracion_de_Ruteros
 
                     if (Core.Clases.CajaDialogo.CajaDialogo.Question("¿Desea Eliminar ésta tarea?") == System.Windows.Forms.DialogResult.Yes)
                     {
-                        EliminarTarea(vTareaId);
-
                         // The delete has already reloaded the queues, so the lower count did not
                         // ring. Lowering the counter by one keeps it in step. Example: 5 tasks,
                         // delete one, counter 4, and the next new task (5 > 4) rings. Without this
-                        // it would need 6.
-                        TareaCero = TareaCero - 1;
+                        // it would need 6. A failed delete leaves the counter as it was.
+                        if (EliminarTarea(vTareaId))
+                            TareaCero = TareaCero - 1;
                     }
 
                     break;
@@ -889,7 +890,7 @@ namespace Administracion_de_Ruteros
         }
 
 
-        private void ReasignarTarea(Int32 pId, Int32 RuteroID)
+        private bool ReasignarTarea(Int32 pId, Int32 RuteroID)
         {
 
             // The reassignment and its tracking log entry share this transaction, so a failure in
@@ -939,6 +940,7 @@ namespace Administracion_de_Ruteros
                 }
 
                 vTransaccionEnCurso.Commit();
+                return true;
             }
             catch (Exception e)
             {
@@ -946,6 +948,7 @@ namespace Administracion_de_Ruteros
                 vTransaccionEnCurso.Rollback();
 
                 Core.Clases.CajaDialogo.CajaDialogo.Error("¡No se pudo reasignar la tarea! Función: ReasignarTarea, Formulario: frmMonitorDeRuteros.cs", e);
+                return false;
             }
 
         }
@@ -981,8 +984,8 @@ namespace Administracion_de_Ruteros
         private object RecuperaNumeroDocumento(Int32 pID, TipoDocumentoLogTracking pTipo)
         {
 
-            // On a failed query, this starting object is what is returned.
-            object vResultado = new object();
+            // A failed query leaves this null, so "0" is returned as for a null result.
+            object vResultado = null;
 
 
             try

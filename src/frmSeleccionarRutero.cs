@@ -51,6 +51,7 @@ namespace Administracion_de_Ruteros
 
         private void CargarDatos()
         {
+            PgSqlDataReader vResultado = null;
             try
             {
                 TileRuteros.Tiles.Clear();
@@ -58,7 +59,7 @@ namespace Administracion_de_Ruteros
 
                 PgSqlCommand vComando = new PgSqlCommand("select * from administracion_ruteros.ft_carga_detalle_rutero(:p_sucursal);", psConnection);
                 vComando.Parameters.Add("p_sucursal", PgSqlType.VarChar).Value = sSucursal;
-                PgSqlDataReader vResultado = vComando.ExecuteReader();
+                vResultado = vComando.ExecuteReader();
                 // Each row gives one tile. Column 0 is read as the worker ID and also keys the
                 // tile.
                 while (vResultado.Read())
@@ -97,6 +98,12 @@ namespace Administracion_de_Ruteros
             {
 
                 CajaDialogo.Error("¡No se pudo cargar el detalle de tareas!\n frmSeleccionarTarea, Función: CargarDatos", ex);
+            }
+            finally
+            {
+                // Closed also when a row fails, so the shared connection is free again.
+                if (vResultado != null)
+                    vResultado.Close();
             }
 
 

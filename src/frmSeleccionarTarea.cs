@@ -42,6 +42,7 @@ namespace Administracion_de_Ruteros
         /// </summary>
         private void CargarDatos()
         {
+            PgSqlDataReader vResultado = null;
             try
             {
                 TileSeleccionTarea.Tiles.Clear();
@@ -49,7 +50,7 @@ namespace Administracion_de_Ruteros
 
                 PgSqlCommand vComando = new PgSqlCommand("select * from administracion_ruteros.ft_carga_set_de_tareas_rutero_habilitadas();", psConnection);
 
-                PgSqlDataReader vResultado = vComando.ExecuteReader();
+                vResultado = vComando.ExecuteReader();
                 while (vResultado.Read())
                 {
                     cTareaSeleccion cTarea = new cTareaSeleccion();
@@ -69,6 +70,12 @@ namespace Administracion_de_Ruteros
             {
 
                 CajaDialogo.Error("¡No se pudo cargar el detalle de tareas!\n frmSeleccionarTarea, Función: CargarDatos", ex);
+            }
+            finally
+            {
+                // Closed also when a row fails, so the shared connection is free again.
+                if (vResultado != null)
+                    vResultado.Close();
             }
 
 

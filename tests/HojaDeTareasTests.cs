@@ -385,5 +385,71 @@ namespace Administracion_de_Ruteros.Tests
             Assert.Equal("", Estados(otra));
             f.Dispose();
         }
+
+        [Fact]
+        public void ElDialogoDeHuellaCierraAlDesecharseLaConexionQueAbrio()
+        {
+            var d = new Planillass.frmCheckInCheckOut(Conexion, "01", Planillass.frmCheckInCheckOut.TipoCheck.CheckOut);
+            var c = Campo<Devart.Data.PostgreSql.PgSqlConnection>(d, "pscConnection");
+            d.Dispose();
+            Assert.Equal(System.Data.ConnectionState.Closed, c.State);
+            Assert.Equal(System.Data.ConnectionState.Open, Conexion.State);
+        }
+
+        [Fact]
+        public void UnaEntradaQueLaBaseRechazaNoSeDaPorHecha()
+        {
+            var r = Rutero(true, true);
+            int fac = Tarea(r.Id, ", tipo_documento, factura_num", ", 1, :f", ("f", "E-" + r.Codigo));
+            var f = Hoja(r.Id);
+            // Otra estación marca la entrada del rutero mientras la hoja está abierta: ya no hay lote abierto.
+            Escalar("update administracion_ruteros.lotes set fecha_hora_check_in = now() where rutero_id = :r", ("r", r.Id));
+            var textos = Responder(() => Llamar(f, "cmdMarcarEntrada_Click", null, EventArgs.Empty), Huella(r.Codigo));
+
+            Assert.DoesNotContain("Información: ¡Marco Entrada Exitosamente!", textos);
+            Assert.Contains(textos, t => t.StartsWith("Error: ¡No se pudo guardar la informacion!"));
+            Assert.NotEqual(DialogResult.OK, f.DialogResult);
+            Assert.Equal(0L, Escalar("select count(*) from administracion_ruteros.log_tracking where tarea_rutero_id = :id", ("id", fac)));
+            f.Dispose();
+        }
+
+        [Fact]
+        public void UnaSalidaQueLaBaseRechazaNoSeDaPorHecha()
+        {
+            var r = Rutero();
+            int a = Tarea(r.Id), b = Tarea(r.Id);
+            var f = Hoja(r.Id);
+            // Otro despachador borra una de las tareas mientras la hoja está abierta.
+            Escalar("delete from administracion_ruteros.tareas_rutero where id = :id", ("id", b));
+            var textos = Responder(() => Llamar(f, "cmdMarcarSalida_Click", null, EventArgs.Empty), Huella(r.Codigo));
+
+            Assert.DoesNotContain("Información: ¡Marco Salida Exitosamente!", textos);
+            Assert.Contains(textos, t => t.StartsWith("Error: ¡No se pudo guardar la informacion!"));
+            Assert.NotEqual(DialogResult.OK, f.DialogResult);
+            Assert.Equal(false, Escalar("select administracion_ruteros.ft_esta_en_check_out(current_date, :r)", ("r", r.Id)));
+            Assert.Equal(DBNull.Value, Valor("hora_check_out", a));
+            f.Dispose();
+        }
+
+        [Fact]
+        public void AsignarTrabajoQueLaBaseRechazaNoSeDaPorGuardado()
+        {
+            var r = Rutero();
+            int a = Tarea(r.Id), b = Tarea(r.Id);
+            var f = Hoja(r.Id);
+            Fila(f, "gr_administrador_de_tareas", a).Cells["aprobado_set"].Value = true;
+            Fila(f, "gr_administrador_de_tareas", b).Cells["aprobado_set"].Value = true;
+            // Una regla de la base, solo durante la prueba, rechaza aprobar la tarea b.
+            Escalar($"alter table administracion_ruteros.tareas_rutero add constraint prueba_sin_aprobar check (id <> {b} or not aprobado_set) not valid");
+            System.Collections.Generic.List<string> textos;
+            try { textos = Responder(() => Campo<Button>(f, "cmdAsignarTrabajo").PerformClick()); }
+            finally { Escalar("alter table administracion_ruteros.tareas_rutero drop constraint prueba_sin_aprobar"); }
+
+            Assert.DoesNotContain("Información: ¡Tareas Guardadas con éxito!", textos);
+            Assert.Contains(textos, t => t.StartsWith("Error: ¡No se pudieron guardar las tareas!"));
+            Assert.NotEqual(DialogResult.OK, f.DialogResult);
+            Assert.Equal((false, false), ((bool)Valor("aprobado_set", a), (bool)Valor("aprobado_set", b)));
+            f.Dispose();
+        }
     }
 }

@@ -468,5 +468,18 @@ namespace Administracion_de_Ruteros.Tests
             Assert.True(M.IsDisposed);
             Assert.False(Control<Timer>("timer1").Enabled || Control<Timer>("Cronometro").Enabled || Control<Timer>("timerRangoCheckNormales").Enabled);
         }
+
+        [Fact]
+        public void J9_UnaReasignacionQueFallaNoApruebaLaTarea()
+        {
+            int r = Rutero(), id = Tarea(1);
+            Control<Button>("cmdActualizar").PerformClick();
+            // El rutero elegido ya no existe cuando se guarda: la base rechaza la reasignación.
+            Escalar("delete from administracion_ruteros.ruteros where rutero_id = :r", ("r", r));
+            var Textos = Responder(() => Pulsar("grNormal", id, "reasignar"), Elegir(r));
+
+            Assert.Contains(Textos, t => t.StartsWith("Error: ¡No se pudo reasignar la tarea!"));
+            Assert.Equal("|f", Escalar("select concat_ws('|', coalesce(rutero_id::text, ''), aprobado_set) from administracion_ruteros.tareas_rutero where id = :id", ("id", id)));
+        }
     }
 }

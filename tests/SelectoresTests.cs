@@ -189,5 +189,22 @@ namespace Administracion_de_Ruteros.Tests
             }
             Assert.Equal(Antes, Escalar("select count(*) from administracion_ruteros.tareas_rutero"));
         }
+
+        [Fact]
+        public void AgregarTarea_SiLaBaseNoLaGuardaAvisaYNoSeCierra()
+        {
+            int Plantilla4 = Plantilla("Plantilla que se borra");
+            using (frmAgregarTareaRutero f = Mostrar(new frmAgregarTareaRutero(Conexion, Program.Usuario(), "01")))
+            {
+                Responder(() => Campo<Button>(f, "cmdBuscarTarea").PerformClick(), ClicPlantilla(Plantilla4), Llenar(("txtValor", "Bodega")));
+                // Otro usuario quita la plantilla antes de que se guarde la tarea.
+                Escalar("delete from administracion_ruteros.tareas where tarea_id = :t", ("t", Plantilla4));
+                var Dialogos = Responder(() => Campo<Button>(f, "cmdGuardar").PerformClick());
+
+                Assert.Single(Dialogos);
+                Assert.StartsWith("Error: ¡No se pudo guardar la tarea seleccionada!", Dialogos[0]);
+                Assert.NotEqual(DialogResult.OK, f.DialogResult);
+            }
+        }
     }
 }

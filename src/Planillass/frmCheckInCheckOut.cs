@@ -41,6 +41,7 @@ namespace Planillass
         private BackgroundWorker backgroundWorker1;
         private BackgroundWorker bgWorker;
         private bool usaPool;
+        private bool conexionPropia;
         private UltraPictureBox ultraPictureBox3;
         private string sCodigoPublico;
         private UltraLabel lblTipoMarca;
@@ -97,6 +98,7 @@ namespace Planillass
             this.pscConnection.Password = pConnection.Password;
             this.pscConnection.Open();
             this.usaPool = false;
+            this.conexionPropia = true;
 
             this.sSucursal = new Galnelin.Core.Sucursal(pscConnection);
             this.sSucursal.RecuperarRegistro(psSucursal);
@@ -172,10 +174,16 @@ namespace Planillass
         protected override void Dispose(bool disposing)
         {
             // Returns the connection to cpPool only when usaPool is set. Every constructor shown
-            // sets it to false.
+            // sets it to false. The connection that the check-type constructor opened is closed
+            // here; the caller's shared connection is left open.
             if (this.usaPool)
             {
                 this.cpPool.Close(this.pscConnection);
+                pscConnection = null;
+            }
+            else if (disposing && this.conexionPropia && this.pscConnection != null)
+            {
+                this.pscConnection.Close();
                 pscConnection = null;
             }
 
