@@ -80,9 +80,10 @@ namespace Administracion_de_Ruteros
                 }
                 catch(Exception pex)
                 {
-                    // A failure to save the state is shown to the user and swallowed; callers
-                    // carry on as if it had been stored.
+                    // A failure to save the state is shown to the user and passed on, so the
+                    // caller rolls back the reassignment it belongs to.
                     Core.Clases.CajaDialogo.CajaDialogo.Error("¡No se pudo guardar el estado para el tracking! \n", pex);
+                    throw;
                 }
             }
             

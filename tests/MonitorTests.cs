@@ -481,5 +481,20 @@ namespace Administracion_de_Ruteros.Tests
             Assert.Contains(Textos, t => t.StartsWith("Error: ¡No se pudo reasignar la tarea!"));
             Assert.Equal("|f", Escalar("select concat_ws('|', coalesce(rutero_id::text, ''), aprobado_set) from administracion_ruteros.tareas_rutero where id = :id", ("id", id)));
         }
+
+        [Fact]
+        public void J9_SiElTrackingNoSeGuardaLaTareaNoSeReasignaNiSeAprueba()
+        {
+            int r = Rutero();
+            string Factura = "T-M" + codigos;
+            int id = Tarea(2, ", tipo_documento, factura_num", ", 1, :f", ("f", Factura));
+            Control<Button>("cmdActualizar").PerformClick();
+            // Una regla de la base, solo durante la prueba, rechaza el tracking de esta factura.
+            Escalar($"alter table administracion_ruteros.log_tracking add constraint prueba_sin_tracking check (num_documento <> '{Factura}') not valid");
+            try { Responder(() => Pulsar("grCallCenter", id, "reasignar"), Elegir(r)); }
+            finally { Escalar("alter table administracion_ruteros.log_tracking drop constraint prueba_sin_tracking"); }
+
+            Assert.Equal("|f", Escalar("select concat_ws('|', coalesce(rutero_id::text, ''), aprobado_set) from administracion_ruteros.tareas_rutero where id = :id", ("id", id)));
+        }
     }
 }
