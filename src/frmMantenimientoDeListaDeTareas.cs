@@ -837,7 +837,11 @@ namespace Administracion_de_Ruteros
             if (gr_administrador_de_tareas.Rows.Count > 0)
             {
                 frmCheckInCheckOut lFormRutero  = new frmCheckInCheckOut(psConnection, Sucursal, frmCheckInCheckOut.TipoCheck.CheckOut);
-                if (lFormRutero.ShowDialog() == DialogResult.OK)
+                // Disposing the closed dialog closes the connection it opened; its Rutero stays
+                // readable.
+                DialogResult lResultado = lFormRutero.ShowDialog();
+                lFormRutero.Dispose();
+                if (lResultado == DialogResult.OK)
                 {
                     // The person identified in the check dialog must be this form's rutero.
                     if (lFormRutero.Rutero.ID == RuteroDatos.ID)
@@ -906,7 +910,9 @@ namespace Administracion_de_Ruteros
         private void cmdMarcarEntrada_Click(object sender, EventArgs e)
         {
             frmCheckInCheckOut lFormRuteroCkeckIn  = new frmCheckInCheckOut(psConnection, Sucursal, frmCheckInCheckOut.TipoCheck.CheckIn);
-            if (lFormRuteroCkeckIn.ShowDialog() == DialogResult.OK)
+            DialogResult lResultado = lFormRuteroCkeckIn.ShowDialog();
+            lFormRuteroCkeckIn.Dispose();
+            if (lResultado == DialogResult.OK)
             {
                 if (lFormRuteroCkeckIn.Rutero.ID == RuteroDatos.ID)
                 {

@@ -394,6 +394,17 @@ namespace Administracion_de_Ruteros.Tests
             d.Dispose();
             Assert.Equal(System.Data.ConnectionState.Closed, c.State);
             Assert.Equal(System.Data.ConnectionState.Open, Conexion.State);
+
+            // La hoja desecha el diálogo de salida y el de entrada al cerrarse.
+            foreach (var (salio, boton) in new[] { (false, "cmdMarcarSalida_Click"), (true, "cmdMarcarEntrada_Click") })
+            {
+                var r = Rutero(true, salio);
+                Tarea(r.Id);
+                var f = Hoja(r.Id);
+                Responder(() => Llamar(f, boton, null, EventArgs.Empty), x => { c = Campo<Devart.Data.PostgreSql.PgSqlConnection>(x, "pscConnection"); x.Close(); });
+                Assert.Equal(System.Data.ConnectionState.Closed, c.State);
+                f.Dispose();
+            }
         }
 
         [Fact]
