@@ -1202,17 +1202,17 @@ namespace Administracion_de_Ruteros
 
                         row.Cells["tiempo_de_vida"].Value   = gg;
 
-                        // Hours appear only when above zero, and days never appear, so 1.02:03:04
-                        // reads "TS: 2 hrs 3 min 4 seg".
-                        if (gg.Hours > 0)
+                        // Hours appear only when above zero, and count whole days too, so
+                        // 1.02:03:04 reads "TS: 26 hrs 3 min 4 seg".
+                        if ((int)gg.TotalHours > 0)
                         {
-                            if (gg.Hours == 1) 
+                            if ((int)gg.TotalHours == 1) 
                             {
-                                s = s + gg.Hours.ToString() + " hr ";                            
+                                s = s + ((int)gg.TotalHours).ToString() + " hr ";                            
                             }
                             else
                             {
-                                s = s + gg.Hours.ToString() + " hrs ";
+                                s = s + ((int)gg.TotalHours).ToString() + " hrs ";
                             }
                         }
                         s = s + gg.Minutes.ToString() + " min ";
