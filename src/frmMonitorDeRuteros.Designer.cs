@@ -354,7 +354,7 @@ namespace Administracion_de_Ruteros
             this.cmdRutaFisica.TabIndex = 4;
             this.cmdRutaFisica.Text = "Ruta Fisica";
             this.cmdRutaFisica.UseVisualStyleBackColor = false;
-            this.cmdRutaFisica.Click += new System.EventHandler(this.button1_Click);
+            this.cmdRutaFisica.Click += new System.EventHandler(this.cmdRutaFisica_Click);
             // 
             // cmdRequisiciones
             // 

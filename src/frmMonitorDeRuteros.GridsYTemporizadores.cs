@@ -568,7 +568,7 @@ namespace Administracion_de_Ruteros
         {
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void cmdRutaFisica_Click(object sender, EventArgs e)
         {
             tabControl1.SelectedTab = tabControl1.TabPages[3];
             timerParpadeoTres.Stop();
