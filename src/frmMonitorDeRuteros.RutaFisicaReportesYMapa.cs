@@ -28,24 +28,24 @@ namespace Administracion_de_Ruteros
                             // Rebuilding from whole units drops the milliseconds, and one second
                             // is added. The constructor carries 60 seconds into the next minute,
                             // so 0:04:59.7 becomes 0:05:00.
-                            TimeSpan Interval_trimestre = new TimeSpan(Interval_check.Days, Interval_check.Hours, Interval_check.Minutes, Interval_check.Seconds+1);
-                            Fila.Cells["interval_check"].Value = Interval_trimestre.ToString();
+                            TimeSpan Interval_formato = new TimeSpan(Interval_check.Days, Interval_check.Hours, Interval_check.Minutes, Interval_check.Seconds+1);
+                            Fila.Cells["interval_check"].Value = Interval_formato.ToString();
                             string tiempo = "TE:  ";
                             // The text counts whole hours, days included, so 25 hours reads as
                             // "25 horas".
-                            if((int)Interval_trimestre.TotalHours>0)
+                            if((int)Interval_formato.TotalHours>0)
                             {
-                                if((int)Interval_trimestre.TotalHours==1)
+                                if((int)Interval_formato.TotalHours==1)
                                 {
-                                    tiempo =tiempo+ ((int)Interval_trimestre.TotalHours).ToString() + " hora ";
+                                    tiempo =tiempo+ ((int)Interval_formato.TotalHours).ToString() + " hora ";
                                 }
                                 else
                                 {
-                                    tiempo = tiempo + ((int)Interval_trimestre.TotalHours).ToString() + " horas ";
+                                    tiempo = tiempo + ((int)Interval_formato.TotalHours).ToString() + " horas ";
                                 }
                             }
-                            tiempo = tiempo + Interval_trimestre.Minutes.ToString() + " min ";
-                            tiempo = tiempo + Interval_trimestre.Seconds.ToString() + " seg ";
+                            tiempo = tiempo + Interval_formato.Minutes.ToString() + " min ";
+                            tiempo = tiempo + Interval_formato.Seconds.ToString() + " seg ";
                             Fila.Cells["interval_check_s"].Value = tiempo;
                         }
                     }
@@ -57,22 +57,22 @@ namespace Administracion_de_Ruteros
                         DateTime fecha_check_out = Convert.ToDateTime(Fila.Cells["hora_check_out"].Value);
                         TimeSpan Interval = fecha_check_in - fecha_check_out;
 
-                        TimeSpan Interval_trimestre = new TimeSpan(Interval.Days, Interval.Hours, Interval.Minutes, Interval.Seconds);
-                        Fila.Cells["interval_check"].Value = Interval_trimestre.ToString();
+                        TimeSpan Interval_formato = new TimeSpan(Interval.Days, Interval.Hours, Interval.Minutes, Interval.Seconds);
+                        Fila.Cells["interval_check"].Value = Interval_formato.ToString();
                         string tiempo = "TE:  "; 
-                        if ((int)Interval_trimestre.TotalHours > 0)
+                        if ((int)Interval_formato.TotalHours > 0)
                         {
-                            if ((int)Interval_trimestre.TotalHours == 1)
+                            if ((int)Interval_formato.TotalHours == 1)
                             {
-                                tiempo = tiempo + ((int)Interval_trimestre.TotalHours).ToString() + " hora ";
+                                tiempo = tiempo + ((int)Interval_formato.TotalHours).ToString() + " hora ";
                             }
                             else
                             {
-                                tiempo = tiempo + ((int)Interval_trimestre.TotalHours).ToString() + " horas ";
+                                tiempo = tiempo + ((int)Interval_formato.TotalHours).ToString() + " horas ";
                             }
                         }
-                        tiempo = tiempo + Interval_trimestre.Minutes.ToString() + " min ";
-                        tiempo = tiempo + Interval_trimestre.Seconds.ToString() + " seg ";
+                        tiempo = tiempo + Interval_formato.Minutes.ToString() + " min ";
+                        tiempo = tiempo + Interval_formato.Seconds.ToString() + " seg ";
                         Fila.Cells["interval_check_s"].Value = tiempo;                        
                     }                    
                 }
