@@ -913,14 +913,14 @@ namespace Administracion_de_Ruteros
 
                 // control de información que entra en tracking.
 
-                ResumeRutero r_esumeRutero = new ResumeRutero(psConnection);
+                ResumeRutero vResumeRutero = new ResumeRutero(psConnection);
 
                 // The tracking log is written only when the courier's record is found. Otherwise
                 // the reassignment is committed with no log entry.
-                if (r_esumeRutero.RecuperarRegistro(RuteroID))
+                if (vResumeRutero.RecuperarRegistro(RuteroID))
                 {
                     //verifica si el rutero está disponible o no
-                    if (r_esumeRutero.IsDisponible(RuteroID, Convert.ToDateTime(this.dtFechaActual.Value)))
+                    if (vResumeRutero.IsDisponible(RuteroID, Convert.ToDateTime(this.dtFechaActual.Value)))
                     {
                         TipoDocumentoLogTracking TipoDocLog = CargaTipoDocumentoEnLaTarea(pId); // cargo en una variable el tipo de documento
 
