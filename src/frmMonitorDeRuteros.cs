@@ -170,11 +170,11 @@ namespace Administracion_de_Ruteros
 
             while (dr4.Read())
             {
-                Int32 px = dr4.GetInt32(0);
+                Int32 vRuteroId = dr4.GetInt32(0);
 
                 // The tile caption is the courier id as text. CargarDatosThread finds each tile
                 // only by this caption, so the two must stay the same format.
-                UltraTile DynamicTile = new UltraTile(px.ToString());
+                UltraTile DynamicTile = new UltraTile(vRuteroId.ToString());
 
                 this.TileRuteros.Tiles.Add(DynamicTile);
             }
@@ -213,33 +213,33 @@ namespace Administracion_de_Ruteros
 
                     // le cargo nuevas propiedades dentro de un nuevo list
 
-                    cDatosRapidosRutero ccc = new cDatosRapidosRutero();
+                    cDatosRapidosRutero cDatosRutero = new cDatosRapidosRutero();
 
                     // Each control keeps a reference to this connection, which is closed and
                     // disposed at the end of this method. Anything the control does with it later
                     // needs it open again.
-                    ccc.psConnection = _PsConexion; // le envio la conexion para que tenga la facilidad de recargar la data desde el UserControl
+                    cDatosRutero.psConnection = _PsConexion; // le envio la conexion para que tenga la facilidad de recargar la data desde el UserControl
 
-                    ccc.RuteroID = dr4.GetInt32(0);
+                    cDatosRutero.RuteroID = dr4.GetInt32(0);
 
-                    ccc.FechaControlRutero = Convert.ToDateTime(this.dtFechaActual.Value);
+                    cDatosRutero.FechaControlRutero = Convert.ToDateTime(this.dtFechaActual.Value);
 
                     ResumeRutero Resume = new ResumeRutero(_PsConexion);
 
-                    ccc.VinoATrabajar = Resume.VinoATrabajar(ccc.RuteroID, Convert.ToDateTime(this.dtFechaActual.Value));
-                    ccc.Disponible = Resume.IsDisponible(ccc.RuteroID, Convert.ToDateTime(this.dtFechaActual.Value));
+                    cDatosRutero.VinoATrabajar = Resume.VinoATrabajar(cDatosRutero.RuteroID, Convert.ToDateTime(this.dtFechaActual.Value));
+                    cDatosRutero.Disponible = Resume.IsDisponible(cDatosRutero.RuteroID, Convert.ToDateTime(this.dtFechaActual.Value));
 
                     // esto carga el detalle de los ruteros
 
-                    ccc.TotalTareasAsignadas = Resume.TotalTareasAsignadasPendientes(Convert.ToDateTime(this.dtFechaActual.Value), ccc.RuteroID);
+                    cDatosRutero.TotalTareasAsignadas = Resume.TotalTareasAsignadasPendientes(Convert.ToDateTime(this.dtFechaActual.Value), cDatosRutero.RuteroID);
 
-                    ccc.TotalTareasTeminadas = Resume.TotalTareasAsignadasTerminadas(Convert.ToDateTime(this.dtFechaActual.Value), ccc.RuteroID);
+                    cDatosRutero.TotalTareasTeminadas = Resume.TotalTareasAsignadasTerminadas(Convert.ToDateTime(this.dtFechaActual.Value), cDatosRutero.RuteroID);
 
                     // The lunch image is only set for couriers who came to work that day. For the
                     // others it is left as the control starts.
-                    if (ccc.VinoATrabajar)
+                    if (cDatosRutero.VinoATrabajar)
                     {
-                        ccc.HabilitarImagenAndaAlmorzando(ccc.EstaEnHoraDeAlmuerzo);
+                        cDatosRutero.HabilitarImagenAndaAlmorzando(cDatosRutero.EstaEnHoraDeAlmuerzo);
 
                     }
                        
@@ -247,16 +247,16 @@ namespace Administracion_de_Ruteros
 
                     // A click on the tile raises RuteroSeleccionado with the control itself as
                     // sender. ClicEnRutero depends on that.
-                    ccc.RuteroSeleccionado += new EventHandler(ClicEnRutero);
+                    cDatosRutero.RuteroSeleccionado += new EventHandler(ClicEnRutero);
 
                     // cargo el UltraTile buscando el ID del loop con el caption del tile.
 
 
                     foreach (UltraTile tile in this.TileRuteros.Tiles)
                     {
-                        if (tile.Caption == ccc.RuteroID.ToString())
+                        if (tile.Caption == cDatosRutero.RuteroID.ToString())
                         {
-                            tile.Control = ccc;
+                            tile.Control = cDatosRutero;
                             tile.Control.Dock = System.Windows.Forms.DockStyle.Fill;
                         }
                     }
