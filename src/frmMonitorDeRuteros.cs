@@ -285,10 +285,9 @@ namespace Administracion_de_Ruteros
             // OJO... EL ID DEL RUTERO NO ES EL NUMERO QUE SE LE ASIGNA... ES CASUALIDAD QUE ESOS NUMEROS SEAN IGUALES
 
 
-            cDatosRapidosRutero cDatosRu = new cDatosRapidosRutero();
             // The sender here is always the tile control raised from CargarDatosThread, so this
             // cast holds for every tile.
-            cDatosRu = (cDatosRapidosRutero)sender;
+            cDatosRapidosRutero cDatosRu = (cDatosRapidosRutero)sender;
 
             frmMantenimientoDeListaDeTareas frmRuteros = new frmMantenimientoDeListaDeTareas(psConnection, UserActual,sSucursal, Convert.ToDateTime(this.dtFechaActual.Value), cDatosRu.RuteroID);
             frmRuteros.ShowDialog(this);
@@ -847,9 +846,7 @@ namespace Administracion_de_Ruteros
             try
             {
 
-                bool vTrue = true;
-
-                ActualizarTareaComoAutorizada(pID, vTrue);
+                ActualizarTareaComoAutorizada(pID, true);
 
                 // ActualizarTareaComoAutorizada catches and shows its own errors, so this commit
                 // runs even if the update failed.
@@ -956,11 +953,9 @@ namespace Administracion_de_Ruteros
         private TipoDocumentoLogTracking CargaTipoDocumentoEnLaTarea(Int32 pTareaID)
         {
 
-            TipoDocumentoLogTracking vTipoDocumentoEnTarea = new TipoDocumentoLogTracking();
-
             // Ninguno is the default, and also the result when the lookup fails, so callers always
             // get a value.
-            vTipoDocumentoEnTarea = TipoDocumentoLogTracking.Ninguno;
+            TipoDocumentoLogTracking vTipoDocumentoEnTarea = TipoDocumentoLogTracking.Ninguno;
 
             try
             {

@@ -33,8 +33,7 @@ namespace Galnelin.Core.AdministracionRuteros
         }
         private void ClicEnRutero(object sender, EventArgs e)
         {
-            cDatosRapidosRutero UControl = new cDatosRapidosRutero();
-            UControl = (cDatosRapidosRutero)sender;
+            cDatosRapidosRutero UControl = (cDatosRapidosRutero)sender;
         }
         public void CargarDatos()
         {
