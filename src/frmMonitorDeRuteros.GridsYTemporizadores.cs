@@ -366,9 +366,9 @@ namespace Administracion_de_Ruteros
         #region Botones Activacion
         private void cmdRequisiciones_Click(object sender, EventArgs e)
         {
-            // Tab indexes are fixed: 0 is normal tasks, 1 is call center, 2 is requisitions and 3
-            // is physical route. The buttons depend on this order.
-            tabControl1.SelectedTab = tabControl1.TabPages[2];
+            // Each button selects its own page: tabNormales, tabCallCenter, tabRequisiciones or
+            // tabRutaFisica, so the order of the tabs does not matter.
+            tabControl1.SelectedTab = tabRequisiciones;
             timerParpadeoDos.Stop();
             // This color must match the one timerParpadeoDos_Tick compares against, otherwise the
             // blinking alternation breaks.
@@ -378,7 +378,7 @@ namespace Administracion_de_Ruteros
 
         private void cmdCallCenter_Click(object sender, EventArgs e)
         {
-            tabControl1.SelectedTab = tabControl1.TabPages[1];
+            tabControl1.SelectedTab = tabCallCenter;
             timerParpadeoUno.Stop();
             cmdCallCenter.BackColor = Color.LightSkyBlue;
             cmdCallCenter.ForeColor = Color.Black;
@@ -386,7 +386,7 @@ namespace Administracion_de_Ruteros
 
         private void cmdTareasNormales_Click(object sender, EventArgs e)
         {
-            tabControl1.SelectedTab = tabControl1.TabPages[0];
+            tabControl1.SelectedTab = tabNormales;
             timerParpadeoCero.Stop();
             cmdTareasNormales.BackColor = Color.LightSalmon;
             cmdTareasNormales.ForeColor = Color.Black;
@@ -570,7 +570,7 @@ namespace Administracion_de_Ruteros
 
         private void cmdRutaFisica_Click(object sender, EventArgs e)
         {
-            tabControl1.SelectedTab = tabControl1.TabPages[3];
+            tabControl1.SelectedTab = tabRutaFisica;
             timerParpadeoTres.Stop();
             cmdRutaFisica.BackColor = Color.LightPink;
             cmdRutaFisica.ForeColor = Color.Black;

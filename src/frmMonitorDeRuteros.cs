@@ -444,9 +444,9 @@ namespace Administracion_de_Ruteros
                 }
 
                 this.cmdTareasNormales.Text = "Normales   (" + vVueltas.ToString() + ")";
-                // Each tab gets a fixed color by position. Reordering the tabs moves these colors
-                // and the indexes below.
-                this.tabControl1.TabPages[0].BackColor = Color.LightSalmon;
+                // Each tab gets a fixed color on its own page, here and below, so reordering the
+                // tabs keeps each color with its page.
+                this.tabNormales.BackColor = Color.LightSalmon;
 
                 // Cargo de call center...
 
@@ -517,7 +517,7 @@ namespace Administracion_de_Ruteros
                 }
 
                 this.cmdCallCenter.Text = "Call Center  (" + vVueltas2.ToString() + ")";
-                this.tabControl1.TabPages[1].BackColor = Color.LightSkyBlue;
+                this.tabCallCenter.BackColor = Color.LightSkyBlue;
 
                 // procesamos requisiciones...
 
@@ -584,7 +584,7 @@ namespace Administracion_de_Ruteros
                 }
 
                 this.cmdRequisiciones.Text = "Requisiciones  (" + vVueltas3.ToString() + ")";
-                this.tabControl1.TabPages[2].BackColor = Color.MediumSeaGreen;
+                this.tabRequisiciones.BackColor = Color.MediumSeaGreen;
 
                 // procesamos ruta fisica...
 
@@ -651,7 +651,7 @@ namespace Administracion_de_Ruteros
                 }
 
                 this.cmdRutaFisica.Text = "Ruta Fisica  (" + vVueltas4.ToString() + ")";
-                this.tabControl1.TabPages[3].BackColor = Color.LightPink;
+                this.tabRutaFisica.BackColor = Color.LightPink;
             }
             catch (Exception exControl)
             {
