@@ -386,14 +386,12 @@ namespace Administracion_de_Ruteros
                         // that row.
                         try
                         {
-                            DateTime HoraCheckOut   = new DateTime();
-                            HoraCheckOut   = Convert.ToDateTime(row.Cells["hora_check_out"].Value);
+                            DateTime HoraCheckOut   = Convert.ToDateTime(row.Cells["hora_check_out"].Value);
                             // Only the time of day is kept, so the span ignores dates. Example:
                             // out 08:15:30 and in 10:05:10 give 01:49:40, but out 23:50:00 and in
                             // 00:10:00 give -23:40:00.
                             TimeSpan CheckOut = new TimeSpan(HoraCheckOut.Hour, HoraCheckOut.Minute, HoraCheckOut.Second);
-                            DateTime HoraCheckIn   = new DateTime();
-                            HoraCheckIn   = Convert.ToDateTime(row.Cells["hora_check_in"].Value);
+                            DateTime HoraCheckIn   = Convert.ToDateTime(row.Cells["hora_check_in"].Value);
                             TimeSpan CheckIn = new TimeSpan(HoraCheckIn.Hour, HoraCheckIn.Minute, HoraCheckIn.Second);
 
                             TimeSpan TiempoPromedio = CheckIn - CheckOut;
