@@ -394,9 +394,9 @@ namespace Administracion_de_Ruteros
                             DateTime HoraCheckIn   = Convert.ToDateTime(row.Cells["hora_check_in"].Value);
                             TimeSpan CheckIn = new TimeSpan(HoraCheckIn.Hour, HoraCheckIn.Minute, HoraCheckIn.Second);
 
-                            TimeSpan TiempoPromedio = CheckIn - CheckOut;
+                            TimeSpan TiempoTranscurrido = CheckIn - CheckOut;
 
-                            row.Cells["tiempo_de_vida"].Value = TiempoPromedio;
+                            row.Cells["tiempo_de_vida"].Value = TiempoTranscurrido;
                             row.Cells["tiempo_de_vida"].Appearance.FontData.Bold    = Infragistics.Win.DefaultableBoolean.True;
                         
                             row.Cells["hora_check_in"].Appearance.FontData.Bold    = Infragistics.Win.DefaultableBoolean.True;
@@ -1134,7 +1134,7 @@ namespace Administracion_de_Ruteros
 
         private int ActualizarCheckIn(int pRuteroID, DateTime FechaHoraCheckIn)
         {
-            int ReturnRuteroID = 0;
+            int ReturnLoteID = 0;
             try
             {
                 PgSqlCommand p = new PgSqlCommand("select * from administracion_ruteros.ft_actualiza_check_in (:p_rutero_id, :p_fecha_hora_check_in);", psConnection);
@@ -1142,7 +1142,7 @@ namespace Administracion_de_Ruteros
                     p.Parameters.Add("p_rutero_id", PgSqlType.Int).Value = pRuteroID;
                     p.Parameters.Add("p_fecha_hora_check_in", PgSqlType.TimeStamp).Value = FechaHoraCheckIn;
 
-                    ReturnRuteroID = Convert.ToInt32(p.ExecuteScalar());
+                    ReturnLoteID = Convert.ToInt32(p.ExecuteScalar());
             }
             catch (Exception ex)
             {
@@ -1150,7 +1150,7 @@ namespace Administracion_de_Ruteros
                 throw;
             }
 
-            return ReturnRuteroID;
+            return ReturnLoteID;
         }
 
         private void tlOpciones_TileStateChanged(object sender, Infragistics.Win.Misc.TileStateChangedEventArgs e)
@@ -1196,25 +1196,25 @@ namespace Administracion_de_Ruteros
                         // Rebuilding the span adds one second and lets TimeSpan carry over,
                         // dropping any milliseconds. Example: 00:59:59 becomes 01:00:00 and shows
                         // as "TS: 1 hr 0 min 0 seg".
-                        TimeSpan gg         = new TimeSpan(ActualTime.Days, ActualTime.Hours, ActualTime.Minutes, ActualTime.Seconds + 1);
+                        TimeSpan TiempoActualizado = new TimeSpan(ActualTime.Days, ActualTime.Hours, ActualTime.Minutes, ActualTime.Seconds + 1);
 
-                        row.Cells["tiempo_de_vida"].Value   = gg;
+                        row.Cells["tiempo_de_vida"].Value   = TiempoActualizado;
 
                         // Hours appear only when above zero, and count whole days too, so
                         // 1.02:03:04 reads "TS: 26 hrs 3 min 4 seg".
-                        if ((int)gg.TotalHours > 0)
+                        if ((int)TiempoActualizado.TotalHours > 0)
                         {
-                            if ((int)gg.TotalHours == 1) 
+                            if ((int)TiempoActualizado.TotalHours == 1) 
                             {
-                                s = s + ((int)gg.TotalHours).ToString() + " hr ";                            
+                                s = s + ((int)TiempoActualizado.TotalHours).ToString() + " hr ";                            
                             }
                             else
                             {
-                                s = s + ((int)gg.TotalHours).ToString() + " hrs ";
+                                s = s + ((int)TiempoActualizado.TotalHours).ToString() + " hrs ";
                             }
                         }
-                        s = s + gg.Minutes.ToString() + " min ";
-                        s = s + gg.Seconds.ToString() + " seg ";
+                        s = s + TiempoActualizado.Minutes.ToString() + " min ";
+                        s = s + TiempoActualizado.Seconds.ToString() + " seg ";
                     
                         row.Cells["tiempo_de_vida_s"].Value = s;
                     }
