@@ -203,7 +203,7 @@ namespace Planillass
         private void InitializeComponent()
         {
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
-            Infragistics.Win.Appearance ultraButton1_appearance = new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCheckInCheckOut));
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
@@ -279,11 +279,11 @@ namespace Planillass
             // 
             // cmdCerrar
             // 
-            ultraButton1_appearance.BackColor = System.Drawing.Color.DarkSeaGreen;
-            ultraButton1_appearance.BorderColor = System.Drawing.Color.WhiteSmoke;
-            ultraButton1_appearance.Image = Administracion_de_Ruteros.Properties.Resources.exit__door___close3;
-            ultraButton1_appearance.ImageHAlign = Infragistics.Win.HAlign.Right;
-            this.cmdCerrar.Appearance = ultraButton1_appearance;
+            appearance3.BackColor = System.Drawing.Color.DarkSeaGreen;
+            appearance3.BorderColor = System.Drawing.Color.WhiteSmoke;
+            appearance3.Image = Administracion_de_Ruteros.Properties.Resources.exit__door___close3;
+            appearance3.ImageHAlign = Infragistics.Win.HAlign.Right;
+            this.cmdCerrar.Appearance = appearance3;
             this.cmdCerrar.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.cmdCerrar.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmdCerrar.Location = new System.Drawing.Point(0, 162);
@@ -314,7 +314,7 @@ namespace Planillass
             this.EtiquetaTitulo.TabIndex = 30;
             this.EtiquetaTitulo.Tag = "Empleado No Identificado";
             this.EtiquetaTitulo.Text = "Coloque su dedo en el Lector";
-            this.EtiquetaTitulo.Click += new System.EventHandler(this.ultraLabel2_Click);
+            this.EtiquetaTitulo.Click += new System.EventHandler(this.EtiquetaTitulo_Click);
             // 
             // backgroundWorker1
             // 
@@ -397,8 +397,8 @@ namespace Planillass
             this.Name = "frmCheckInCheckOut";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Check In - Check Out";
-            this.Load += new System.EventHandler(this.frmClaveJefes_Load);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmClaveJefes_FormClosing);
+            this.Load += new System.EventHandler(this.frmCheckInCheckOut_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCheckInCheckOut_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.txtJefe)).EndInit();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
@@ -459,7 +459,7 @@ namespace Planillass
             ((UltraButton)sender).Appearance.BackGradientStyle = Infragistics.Win.GradientStyle.None;
         }
 
-        private void frmClaveJefes_Load(object sender, System.EventArgs e)
+        private void frmCheckInCheckOut_Load(object sender, System.EventArgs e)
         {
             // The reader needs the connection and branch number before it is started. The designer
             // leaves both null.
@@ -471,7 +471,7 @@ namespace Planillass
             this.cAnalizadorHuellasDigitales1.InicializarEscanerHuellaDigital();         
         }
 
-        private void ultraLabel2_Click(object sender, System.EventArgs e)
+        private void EtiquetaTitulo_Click(object sender, System.EventArgs e)
         {
 
         }
@@ -546,7 +546,7 @@ namespace Planillass
         }
 
 
-        private void frmClaveJefes_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmCheckInCheckOut_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             if (this.cAnalizadorHuellasDigitales1 != null)
             {
