@@ -130,7 +130,7 @@ namespace Administracion_de_Ruteros
             this.lbUltimoTick_gps.TabIndex = 8;
             this.lbUltimoTick_gps.Text = "estado";
             this.lbUltimoTick_gps.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lbUltimoTick_gps.Click += new System.EventHandler(this.label1_Click);
+            this.lbUltimoTick_gps.Click += new System.EventHandler(this.lbUltimoTick_gps_Click);
             // 
             // lblTareasPendientes
             // 
@@ -186,7 +186,7 @@ namespace Administracion_de_Ruteros
             this.pict_AndaAlmorzando.TabIndex = 5;
             this.pict_AndaAlmorzando.TabStop = false;
             this.pict_AndaAlmorzando.Visible = false;
-            this.pict_AndaAlmorzando.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.pict_AndaAlmorzando.Click += new System.EventHandler(this.pict_AndaAlmorzando_Click);
             this.pict_AndaAlmorzando.DoubleClick += new System.EventHandler(this.pict_AndaAlmorzando_DoubleClick);
             // 
             // cDatosRapidosRutero

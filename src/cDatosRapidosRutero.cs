@@ -607,7 +607,7 @@ namespace Administracion_de_Ruteros
             ClickNormal(sender, e); 
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void pict_AndaAlmorzando_Click(object sender, EventArgs e)
         {
             ClickNormal(sender, e);
         }
@@ -647,7 +647,7 @@ namespace Administracion_de_Ruteros
                 pictureBoxYaAlmorzo.Visible = yaSalAlm = value;
             } }
 
-        private void label1_Click(object sender, EventArgs e)
+        private void lbUltimoTick_gps_Click(object sender, EventArgs e)
         {
 
         }
