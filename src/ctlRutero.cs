@@ -603,7 +603,7 @@ namespace Administracion_de_Ruteros
             CargarEdicioTareas(this, e);
         }
 
-        private void cDatosRapidosRutero_DoubleClick(object sender, EventArgs e)
+        private void ctlRutero_DoubleClick(object sender, EventArgs e)
         {
             CargarEdicioTareas(this, e);
         }

@@ -198,7 +198,7 @@ namespace Administracion_de_Ruteros
             this.Name = "ctlRutero";
             this.Size = new System.Drawing.Size(167, 218);
             this.Click += new System.EventHandler(this.ClickGeneral);
-            this.DoubleClick += new System.EventHandler(this.cDatosRapidosRutero_DoubleClick);
+            this.DoubleClick += new System.EventHandler(this.ctlRutero_DoubleClick);
             this.panel1.ResumeLayout(false);
             this.pnlCheck.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.chkSeleccionar.Properties)).EndInit();
