@@ -73,7 +73,7 @@ namespace Administracion_de_Ruteros
                     ResumeRutero RR = new ResumeRutero(psConnection);
                     // The date is read once per worker, so that worker's attendance, availability
                     // and task counts are all taken for the same date.
-                    DateTime fHoy = Convert.ToDateTime(Tools.Now(psConnection));
+                    DateTime fHoy = Tools.Now(psConnection);
                     cDatosRutero.VinoATrabajar = RR.VinoATrabajar(cDatosRutero.RuteroID, fHoy);
                     cDatosRutero.FechaControlRutero = fHoy;
                     cDatosRutero.Disponible = RR.IsDisponible(cDatosRutero.RuteroID, fHoy);
@@ -123,10 +123,9 @@ namespace Administracion_de_Ruteros
 
         void Cerrar(object sender, EventArgs e)
         {
-            cDatosRapidosRutero cDatosRutero = new cDatosRapidosRutero();
             // The sender is the tile control that raised the event, so its RuteroID is the chosen
             // worker.
-            cDatosRutero = (cDatosRapidosRutero)sender;
+            cDatosRapidosRutero cDatosRutero = (cDatosRapidosRutero)sender;
             RuteroSeleccionadoID = cDatosRutero.RuteroID;
             this.DialogResult = DialogResult.OK;
             Close();

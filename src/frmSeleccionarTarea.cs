@@ -84,8 +84,7 @@ namespace Administracion_de_Ruteros
 
         void Cerrar(object sender, EventArgs e)
         {
-            cTareaSeleccion cTarea = new cTareaSeleccion();
-            cTarea = (cTareaSeleccion)sender;
+            cTareaSeleccion cTarea = (cTareaSeleccion)sender;
             TareaSeleccionadaID = cTarea.TareaID;
             DescripcionAlterna = cTarea.DescripcionAlterna;
 
