@@ -153,7 +153,7 @@ namespace Administracion_de_Ruteros
             
         }
 
-        private void numericUpDown3_ValueChanged(object sender, EventArgs e)
+        private void dMinutos_ValueChanged(object sender, EventArgs e)
         {
             FunctionHora();
         }
@@ -466,7 +466,7 @@ namespace Administracion_de_Ruteros
             this.dMinutos.Name = "dMinutos";
             this.dMinutos.Size = new System.Drawing.Size(34, 22);
             this.dMinutos.TabIndex = 6;
-            this.dMinutos.ValueChanged += new System.EventHandler(this.numericUpDown3_ValueChanged);
+            this.dMinutos.ValueChanged += new System.EventHandler(this.dMinutos_ValueChanged);
             // 
             // iMinutos
             // 
