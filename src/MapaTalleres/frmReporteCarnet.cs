@@ -149,7 +149,7 @@ namespace Administracion_de_Ruteros.MapaTalleres
             this.KeyPreview = true;
             this.Name = "frmReporteCarnet";
             this.Text = "Reporte";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteador_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteCarnet_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(recentlyUsedItemsComboBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(designRepositoryItemComboBox1)).EndInit();
             this.ResumeLayout(false);
@@ -159,7 +159,7 @@ namespace Administracion_de_Ruteros.MapaTalleres
         {
         }
 
-        private void frmReporteador_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteCarnet_KeyDown(object sender, KeyEventArgs e)
         {
             switch (e.KeyCode)
             {
