@@ -21,7 +21,7 @@ namespace Administracion_de_Ruteros.MapaTalleres
             InitializeComponent();
             viewer1.Document = reporte.Document;
 
-            ((System.Drawing.Printing.PrintDocument)(reporte.Document.Printer)).PrinterSettings.PrinterName = NombreImpresora;
+            reporte.Document.Printer.PrinterSettings.PrinterName = NombreImpresora;
         }
 
         /// <summary>
