@@ -958,10 +958,10 @@ namespace Administracion_de_Ruteros.V2.Controles
             if (rowHandle <= 0) return;
             DataRow row1 = view.GetDataRow(rowHandle);
             DataRow row2 = view.GetDataRow(rowHandle - 1);
-            object vt = row1[OrderFieldName];
-            object nova = row2[OrderFieldName];
-            row1[OrderFieldName] = nova;
-            row2[OrderFieldName] = vt;
+            object val1 = row1[OrderFieldName];
+            object val2 = row2[OrderFieldName];
+            row1[OrderFieldName] = val2;
+            row2[OrderFieldName] = val1;
             view.FocusedRowHandle = rowHandle - 1;
         }
 
@@ -974,10 +974,10 @@ namespace Administracion_de_Ruteros.V2.Controles
             if (rowHandle < 0 || rowHandle >= view.DataRowCount - 1) return;
             DataRow row1 = view.GetDataRow(rowHandle);
             DataRow row2 = view.GetDataRow(rowHandle + 1);
-            object vt = row1[OrderFieldName];
-            object nova = row2[OrderFieldName];
-            row1[OrderFieldName] = nova;
-            row2[OrderFieldName] = vt;
+            object val1 = row1[OrderFieldName];
+            object val2 = row2[OrderFieldName];
+            row1[OrderFieldName] = val2;
+            row2[OrderFieldName] = val1;
             view.FocusedRowHandle = rowHandle + 1;
         }
 
