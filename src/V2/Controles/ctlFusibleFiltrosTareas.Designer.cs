@@ -61,7 +61,7 @@ namespace Administracion_de_Ruteros.V2.Controles
             this.lblNombreFusible.Size = new System.Drawing.Size(85, 41);
             this.lblNombreFusible.TabIndex = 5;
             this.lblNombreFusible.Text = "TIPO DE FILTRO";
-            this.lblNombreFusible.Click += new System.EventHandler(this.labelControl1_Click);
+            this.lblNombreFusible.Click += new System.EventHandler(this.lblNombreFusible_Click);
             // 
             // pic_circulo
             // 

@@ -226,7 +226,7 @@ namespace Administracion_de_Ruteros.V2.Controles
         /// Clicking the name raises a different event from clicking the circle or the count, so the
         /// host can tell a filter-type selection from a badge selection.
         /// </summary>
-        private void labelControl1_Click(object sender, EventArgs e)
+        private void lblNombreFusible_Click(object sender, EventArgs e)
         {
             OnSeleccionaTipoFiltroFusible?.Invoke(sender, e);
         }
