@@ -637,7 +637,7 @@ namespace Administracion_de_Ruteros.V2.Controles
                                 controlRutero.EstaEnRuta(dr.esta_en_ruta);
                                 controlRutero.ProgresoEntrega(dr.progreso_entrega);
                                 controlRutero.TareasPreAsignadas(dr.tareas_pre_asignadas);
-                                controlRutero.FechaControlRutero = Convert.ToDateTime(Galnelin.Core.Tools.Now(Pro_Conexion));
+                                controlRutero.FechaControlRutero = Galnelin.Core.Tools.Now(Pro_Conexion);
                                 if (controlRutero.VinoATrabajar == false)
                                 {
                                     ult.Visible = true; //le agregamos lo visible a la posición                      
@@ -673,7 +673,7 @@ namespace Administracion_de_Ruteros.V2.Controles
                         vControlRutero.EstaEnRuta(dr.esta_en_ruta);
                         vControlRutero.ProgresoEntrega(dr.progreso_entrega);
                         vControlRutero.TareasPreAsignadas(dr.tareas_pre_asignadas);
-                        vControlRutero.FechaControlRutero = Convert.ToDateTime(Galnelin.Core.Tools.Now(Pro_Conexion));
+                        vControlRutero.FechaControlRutero = Galnelin.Core.Tools.Now(Pro_Conexion);
 
                         vControlRutero.OnClickRutero += Datos_OnClickRutero;
                         vControlRutero.OnVerMapaMisionRutero += Datos_OnVerMapaMisionRutero;
@@ -744,7 +744,7 @@ namespace Administracion_de_Ruteros.V2.Controles
                 }
             }
 
-            ((Control)vControlClickiado).BackColor = Color.LightYellow;
+            vControlClickiado.BackColor = Color.LightYellow;
 
             if (ctlDetalleTareasRuteros1.dsTareasRuteroV21 != null)
             {
