@@ -31,7 +31,7 @@ namespace Administracion_de_Ruteros.V2.Reporte.Control
             dateDesde.EditValue = DateTime.Now;
             DateHasta.EditValue = DateTime.Now;
             Pro_tipo = pTipo;
-            if (Pro_tipo == 1)
+            if (Pro_tipo == (int)TipoReporte.Clientes)
             {
                 // Columns are looked up by FieldName, so these strings must match the field names
                 // set in the designer. Mode 1 hides the amount columns and mode 2 keeps them
@@ -44,7 +44,7 @@ namespace Administracion_de_Ruteros.V2.Reporte.Control
             }
             // Mode 2 groups the grid by branch, so the designer's group sums show per-branch
             // totals. Only modes 1 and 2 load any data.
-            if(pTipo == 2)
+            if(pTipo == (int)TipoReporte.Asignado)
             {
                 gridView1.Columns["cliente"].Caption = "NOMBRE";
                 LlenarDatosAsignacion();
@@ -161,7 +161,7 @@ namespace Administracion_de_Ruteros.V2.Reporte.Control
                 Cursor = Cursors.WaitCursor;
                 VerificarConexion();
 
-                if (Pro_tipo == 1)
+                if (Pro_tipo == (int)TipoReporte.Clientes)
                 {
                     // Only the client table is cleared here, so the branch list and the current
                     // selection stay as they were loaded.
@@ -187,7 +187,7 @@ namespace Administracion_de_Ruteros.V2.Reporte.Control
                     grdTareasClientes.DataSource = dsReporteTareasClientesxsd.dtClientes;
 
                 }
-                if (Pro_tipo == 2)
+                if (Pro_tipo == (int)TipoReporte.Asignado)
                 {
                     dsReporteTareasClientesxsd.dtClientes.Clear();
                     PgSqlCommand cmdEstadis = new PgSqlCommand(string.Format(@"SELECT * FROM administracion_ruteros.ft_consultar_estadistica_tareas_asignacion(:p_sucursal,
