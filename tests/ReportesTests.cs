@@ -99,12 +99,17 @@ namespace Administracion_de_Ruteros.Tests
         [Fact]
         public void MapaRutero_PintaLaUltimaPosicionDeCadaRutero()
         {
+            // El último tick de Carlos es el de las 09:00 de db/95 o, desde esa hora, el de db/98 (localtimestamp).
+            int Carlos = Convert.ToInt32(Escalar("SELECT rutero_id FROM administracion_ruteros.ruteros WHERE codigoempleado = '2001'"));
+            string Ultimo = "SELECT {0} FROM administracion_ruteros.gps_ticks WHERE rutero_id = :r ORDER BY fecha_hora DESC LIMIT 1";
+            double Latitud = Convert.ToDouble(Escalar(string.Format(Ultimo, "latitud"), ("r", Carlos)));
+            double Longitud = Convert.ToDouble(Escalar(string.Format(Ultimo, "longitud"), ("r", Carlos)));
             var frm = new Core.Mapas.frmMapaRutero(Conexion, "01");
             frm.Habilitado_Para_PintarPunto = false;
             frm.Show();
             var Mapa = Campo<Core.Mapas.cMapa>(frm, "cMapa1");
             List<string> Puntos = Mapa.Puntos.Select(p => p.Nombre + " " + p.Latitud + " " + p.Longitud).ToList();
-            Assert.Contains("Carlos Mejía 15.512 -88.016", Puntos);
+            Assert.Contains("Carlos Mejía " + Latitud + " " + Longitud, Puntos);
             Assert.Contains("Luis Fernández 15.495 -88.033", Puntos);
             Assert.DoesNotContain(Puntos, p => p.StartsWith("Ana Pérez"));
             frm.Close();
