@@ -183,8 +183,6 @@ namespace Administracion_de_Ruteros
                     tlOpciones.Tiles.Add(t);
                 }
 
-                pReader.Close();
-
             }
             catch (Exception ex)
             {
@@ -192,7 +190,7 @@ namespace Administracion_de_Ruteros
             }
             finally
             {
-                // Closed also when a row fails, so the shared connection is free again.
+                // Closed here only, also when a row fails, so the shared connection is free again.
                 if (pReader != null)
                     pReader.Close();
             }

@@ -92,7 +92,6 @@ namespace Administracion_de_Ruteros
                     un.Control = cDatosRutero;
                     TileRuteros.Tiles.Add(un);
                 }
-                vResultado.Close();
             }
             catch (Exception ex)
             {
@@ -101,7 +100,7 @@ namespace Administracion_de_Ruteros
             }
             finally
             {
-                // Closed also when a row fails, so the shared connection is free again.
+                // Closed here only, also when a row fails, so the shared connection is free again.
                 if (vResultado != null)
                     vResultado.Close();
             }

@@ -64,7 +64,6 @@ namespace Administracion_de_Ruteros
                     un.Control = cTarea;
                     TileSeleccionTarea.Tiles.Add(un);
                 }
-                vResultado.Close();
             }
             catch (Exception ex)
             {
@@ -73,7 +72,7 @@ namespace Administracion_de_Ruteros
             }
             finally
             {
-                // Closed also when a row fails, so the shared connection is free again.
+                // Closed here only, also when a row fails, so the shared connection is free again.
                 if (vResultado != null)
                     vResultado.Close();
             }
